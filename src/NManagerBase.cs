@@ -1,0 +1,44 @@
+using UnityEngine;
+
+/// <summary>
+/// 多个management的基类，自动加入并执行各个management。
+/// </summary>
+public class NManagerBase
+{
+	/// <summary>
+	/// Every manager adds itself to NManager when constructed, so creating one is enough for it to
+	/// be registered and updated.
+	/// </summary>
+	public NManagerBase()
+	{
+		NManager.Instance.addManager(this);
+	}
+
+	/// <summary>
+	/// The array holds one slot per EManagerType value, so it must grow whenever that enum goes
+	/// past 9 entries.
+	/// </summary>
+	protected static NManagerBase[] _instances = new NManagerBase[9];
+	/// <summary>
+	/// 获得Manager
+	/// </summary>
+	/// <param name="type"></param>
+	/// <returns></returns>
+	protected static NManagerBase GetManagerByType(EManagerType type)
+	{
+		return _instances[(int)type];
+	}
+
+	/// <summary>
+	/// 设置Manager
+	/// </summary>
+	/// <param name="type"></param>
+	/// <param name="manager"></param>
+	protected static void SetManagerByType(EManagerType type, NManagerBase manager)
+	{
+		_instances[(int)type] = manager;
+	}
+	public virtual void Update(){}
+	
+	public virtual void Close(){}
+}

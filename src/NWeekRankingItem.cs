@@ -1,0 +1,100 @@
+using UnityEngine;
+
+/// <summary>
+/// One weekly ranking row; each setter also turns its own widget on.
+/// </summary>
+public class NWeekRankingItem : MonoBehaviour
+{
+
+    public GameObject effectCirle;
+    public UISprite noScore;
+    public UISprite playerRank;
+    public UILabel playerRankLabel;
+    public NUIActorSprite playerHero;
+    public NAutoGetPlayerIcon playerIconTexture;
+    public UILabel playerName;
+    public UILabel playerScore;
+
+    private int rank;
+    private string facebookID;
+    private string resourceName;
+    private string name;
+    private int score;
+
+    /// <summary>
+    /// 设置排名
+    /// </summary>
+    public void SetRank(int _rank)
+    {
+        // Ranks 3 and below use the "rank_no" sprites with the glow; any higher rank shows as
+        // plain text.
+        if (_rank <= 3)
+        {
+            playerRank.gameObject.SetActive(true);
+            rank = _rank;
+            playerRank.spriteName = "rank_no" + rank;
+            effectCirle.SetActive(true);
+
+            playerRankLabel.gameObject.SetActive(false);
+        }
+        else
+        {
+            playerRankLabel.gameObject.SetActive(true);
+            playerRankLabel.text = "" + _rank;
+
+            effectCirle.SetActive(false);
+            playerRank.gameObject.SetActive(false);
+        }
+    }
+
+    /// <summary>
+    /// 设置Facebook头像
+    /// </summary>
+    public void SetFacebookID(string _facebookID)
+    {
+        playerIconTexture.gameObject.SetActive(true);
+        facebookID = _facebookID;
+        playerIconTexture.SetIconByID(facebookID);
+    }
+
+    /// <summary>
+    /// 设置孔固替身
+    /// </summary>
+    public void SetPlayerHero(string _resourceName)
+    {
+        playerHero.gameObject.SetActive(true);
+        resourceName = _resourceName;
+        playerHero.SetActorHeadByName(resourceName);
+    }
+
+    /// <summary>
+    /// 设置角色名称
+    /// </summary>
+    public void SetPlayerName(string _name)
+    {
+        playerName.gameObject.SetActive(true);
+        name = _name;
+        playerName.text = name;
+    }
+
+    /// <summary>
+    /// 设置分数
+    /// </summary>
+    public void SetPlayerScore(int _score)
+    {
+        score = _score;
+        // A score of 0 shows the no-score marker instead of a number.
+        if (_score == 0)
+        {
+            noScore.gameObject.SetActive(true);
+            playerScore.gameObject.SetActive(false);
+        }
+        else
+        {
+            noScore.gameObject.SetActive(false);
+            playerScore.gameObject.SetActive(true);
+            playerScore.text = score + "";
+        }
+
+    }
+}

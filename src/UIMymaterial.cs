@@ -1,0 +1,97 @@
+using com.norbelio.ilovemt.proto.client;
+using com.zaldevex.utils;
+
+/// <summary>
+/// Owned materials sorted into three lists by quality 3, 4 and 5; other qualities are not shown.
+/// </summary>
+public class UIMymaterial : NViewBase
+{
+    public NListTreeView nItem_list;
+    public NListTreeView gItem_list;
+    public NListTreeView greatItem_list;
+    
+    /// <summary>
+    /// Row counters are never reset, so a refresh appends after the rows already placed.
+    /// </summary>
+    private int index1 = 0;
+    private int index2 = 0;
+    private int index3 = 0;
+    
+    private MtMaterialResponse _materialItem;
+    
+    [System.NonSerialized]
+    public bool isrefresh = false;
+	
+    public override void OpenPanel()
+    {
+        base.OpenPanel();
+        ReSetPanel();
+    }
+	
+	public override void ReOpenPanel()
+    {
+        base.ReOpenPanel();
+		if (isrefresh)
+		{
+			RefreshPanel();
+			isrefresh = false;
+		}
+    }
+	
+	private void  ReSetPanel()
+	{
+		// Reads the saved material response once; RefreshPanel reuses it rather than fetching it
+		// again.
+		_materialItem = NManagerResource.Instance.GetMaterialItem_Save();
+		
+		for(int i = 0; i < _materialItem.MaterialCount; i ++)
+		{
+			if (_materialItem.GetMaterial(i).Quality == 3)
+			{
+				nItem_list.AddItem(_materialItem.MaterialList[i], index1, null);
+				index1 ++;
+			}
+			else if (_materialItem.GetMaterial(i).Quality == 4)
+			{
+				gItem_list.AddItem(_materialItem.MaterialList[i], index2, null);
+				index2 ++;
+			}
+			else if (_materialItem.GetMaterial(i).Quality == 5)
+			{
+				greatItem_list.AddItem(_materialItem.MaterialList[i], index3, null);
+				index3 ++;
+			}
+
+		}
+	}
+	private void RefreshPanel()
+	{		
+		for(int i = 0; i < _materialItem.MaterialCount; i ++)
+		{
+			if (_materialItem.GetMaterial(i).Quality == 3)
+			{
+				nItem_list.AddItem(_materialItem.MaterialList[i], index1, null);
+				index1 ++;
+			}
+			else if (_materialItem.GetMaterial(i).Quality == 4)
+			{
+				gItem_list.AddItem(_materialItem.MaterialList[i], index2, null);
+				index2 ++;
+			}
+			else if (_materialItem.GetMaterial(i).Quality == 5)
+			{
+				greatItem_list.AddItem(_materialItem.MaterialList[i], index3, null);
+				index3 ++;
+			}
+
+		}
+	}
+
+	private void ButtonClosePanel()
+    {
+        NContainerLobby.Instance.RunView(
+			EViewRunMode.EPRM_Back, 
+			string.Empty
+			);
+    }
+}
