@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using System.Security;
 
-using OnionsCsv;
 
 /// <summary>
 /// Serializable lets Unity save these inspector-assigned references inside the owning component.

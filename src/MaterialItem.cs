@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using System.Security;
 
-using OnionsCsv;
 
 /// <summary>
 /// Serializable, so the owning component's inspector assigns and saves these references.

@@ -1789,7 +1789,7 @@ public class NLevel : MonoBehaviour {
 			currenthpbar.transform.localScale = new Vector3(1,1,1);
 			currenthpbar.transform.localPosition = Vector3.zero;
 
-			Vector3 vcnew = nreduce.WorldToNGUIPoint(mb.MosterActorData.mostermaininfo.EffectType);
+			nreduce.WorldToNGUIPoint(mb.MosterActorData.mostermaininfo.EffectType);
 			NMonster monsterbehaviour = ob.GetComponent<NMonster>();
 			monsterbehaviour.Drop();
 		}

@@ -14,11 +14,7 @@ public class NManagerBase
 		NManager.Instance.addManager(this);
 	}
 
-	/// <summary>
-	/// The array holds one slot per EManagerType value, so it must grow whenever that enum goes
-	/// past 9 entries.
-	/// </summary>
-	protected static NManagerBase[] _instances = new NManagerBase[9];
+	protected static NManagerBase[] _instances = new NManagerBase[System.Enum.GetValues(typeof(EManagerType)).Length];
 	/// <summary>
 	/// 获得Manager
 	/// </summary>

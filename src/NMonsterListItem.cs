@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using com.norbelio.ilovemt.proto.client;
-using com.norbelio.ilovemt;
 
 public class NMonsterListItem : MonoBehaviour 
 {

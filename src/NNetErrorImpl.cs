@@ -2,8 +2,6 @@ using UnityEngine;
 using System;
 using com.norbelio.ilovemt.proto.client;
 using System.Collections.Generic;
-using SocialPlatform;
-using LitJson;
 
 public class NNetErrorImpl : IHandleNetError {
 	

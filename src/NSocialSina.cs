@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using SocialPlatform;
 using com.norbelio.ilovemt.proto.client;
 
 /// <summary>

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using com.norbelio.ilovemt.proto.client;
-using com.norbelio.ilovemt;
 
 /// <summary>
 /// Package 0 is the host card. Package i (from 1) uses locks, openslot_list and actorheadcards at i

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Mogo.Util;
 using System.Collections.Generic;
 using com.norbelio.ilovemt.proto.client;
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using com.norbelio.ilovemt.proto.client;
-using com.zaldevex.utils;
 
 /// <summary>
 /// Pre-level screen: the player picks items from a container and at most one helper friend from a

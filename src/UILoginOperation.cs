@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Security.Cryptography;
-using NORBELIO;
 using UnityEngine;
 using com.norbelio.ilovemt.proto.client;
-using com.norbelio.ilovemt.proto;
 
 
 /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using com.norbelio.ilovemt.proto.client;
-using com.zaldevex.utils;
 
 /// <summary>
 /// Two-tab mailbox: tab 0 lists SEND_HEART_ mail, tab 1 lists every other subtype. Each tab shows a

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;  
 using UnityEngine;
 using com.norbelio.ilovemt.proto.client;
-using com.zaldevex.utils;
 
 /// <summary>
 /// Detail pop-up for one mail, opened over the mailbox with MailItemData.

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using com.norbelio.ilovemt.proto.client;
-using com.zaldevex.utils;
 
 /// <summary>
 /// Shows one material: its name, quality, owned count and the levels where it drops.

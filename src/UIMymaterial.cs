@@ -1,5 +1,4 @@
 using com.norbelio.ilovemt.proto.client;
-using com.zaldevex.utils;
 
 /// <summary>
 /// Owned materials sorted into three lists by quality 3, 4 and 5; other qualities are not shown.

@@ -1,4 +1,3 @@
-using com.zaldevex.utils;
 
 /// <summary>
 /// Top bar with diamonds, gold and energy plus its refill countdown.

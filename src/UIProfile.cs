@@ -1,6 +1,5 @@
 using UnityEngine;
 using com.norbelio.ilovemt.proto.client;
-using com.zaldevex.utils;
 
 /// <summary>
 /// Shows a ranked player's profile; the monster list button works only on the player's own profile.

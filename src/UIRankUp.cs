@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using com.norbelio.ilovemt.proto.csharp;
 using Mc = com.norbelio.ilovemt.proto.client;
 using PS = com.norbelio.ilovemt.proto;
 

@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using System.Collections.Generic;
 using com.norbelio.ilovemt.proto.client;
-using com.norbelio.ilovemt.proto.global;
 
 /// <summary>
 /// Lobby friend-ranking screen. Start fills the list once; ReOpenPanel only refreshes badges, so

@@ -8,5 +8,6 @@ namespace com.norbelio.ilovemt.proto.client
 		GM_NONE	= 0,
 		GM_PLAYBYLEVEL	= 1,	// 关卡模式
 		GM_INFINITE	= 2,	// 无限模式
+		GM_PVE	= 3,
 	}
 }

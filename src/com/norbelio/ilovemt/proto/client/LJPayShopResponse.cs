@@ -27,6 +27,12 @@ namespace com.norbelio.ilovemt.proto.client {
 
     #region Nested types
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static partial class Types {
+      public enum eResult {
+        LJ_OK = 0,
+      }
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public sealed class Builder : pb::GeneratedBuilderLite<LJPayShopResponse, Builder> {
       private bool resultIsReadOnly;
       private LJPayShopResponse result;

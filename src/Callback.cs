@@ -1,0 +1,8 @@
+/// <summary>
+/// Completion callbacks with no, one and two arguments.
+/// </summary>
+public delegate void Callback();
+
+public delegate void Callback<T>(T arg);
+
+public delegate void Callback<T1, T2>(T1 arg1, T2 arg2);

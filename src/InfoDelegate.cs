@@ -1,0 +1,4 @@
+/// <summary>
+/// The OK callback of UIInfo.
+/// </summary>
+public delegate void InfoDelegate();

@@ -1,0 +1,4 @@
+/// <summary>
+/// The no callback of UIYesOrNo.
+/// </summary>
+public delegate void InfoNoDelegate();

@@ -1,0 +1,4 @@
+/// <summary>
+/// The yes callback of UIYesOrNo.
+/// </summary>
+public delegate void InfoYesDelegate();

@@ -1,0 +1,7 @@
+namespace PConfig
+{
+	public enum EShareMessageType
+	{
+		ESMT_InviteFriend	= 0,
+	}
+}
