@@ -10,7 +10,6 @@ namespace Google.ProtocolBuffers
 
         internal ByteString(byte[] bytes) { this.bytes = bytes; }
 
-        public static ByteString CopyFrom(byte[] bytes) { return new ByteString((byte[]) bytes.Clone()); }
         public byte[] ToByteArray() { return (byte[]) bytes.Clone(); }
     }
 
