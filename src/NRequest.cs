@@ -146,7 +146,10 @@ public static class NRequest
         {
             MtGuestLoginResponse response = MtGuestLoginResponse.ParseFrom(results[0]);
             // The guest token identifies this device's guest account at the next login.
-            NManagerGame.Instance.GameConfig.GuestToken = response.Token;
+            if (response.HasToken)
+            {
+                NManagerGame.Instance.GameConfig.GuestToken = response.Token;
+            }
             Login(response.UserInfo, response.Heart, response.UserToken);
         });
     }
@@ -581,7 +584,8 @@ public static class NRequest
     }
 
     /// <summary>
-    /// Takes the mails' attachments; the mails leave UIMail's list, and UIMailView closes.
+    /// Takes the mails' attachments (Status 0 is a failure); the mails leave UIMail's list, and
+    /// UIMailView closes.
     /// </summary>
     public static void AcceptMailRequest(List<int> mailIds)
     {
@@ -712,8 +716,8 @@ public static class NRequest
     }
 
     /// <summary>
-    /// Claims the invite gift at index (0-2); on success its opened marker shows, the gold is the
-    /// server's and a gift animal shows in UIGetAnimailInfo.
+    /// Claims the invite gift at index (0-2). On success (Status 1) its opened marker shows, the
+    /// gold is the server's and a gift animal shows in UIGetAnimailInfo.
     /// </summary>
     public static void RequestInviteGetGift(int index, GameObject openedMarker)
     {

@@ -62,9 +62,9 @@ public class NRpcNetwork
         request.timeout = timeout;
         request.callback = callback;
         request.args = new List<IMessageLite>(args);
-        // Prefixed names ("*MtLogin", ".echo", "_LJPayShop") carry their own identity in the
-        // request, or none, and go without the header.
-        request.isHasHeader = name.Length == 0 || "*._".IndexOf(name[0]) < 0;
+        // '*' and '.' mark requests that go without the header ("*MtLogin" carries its own
+        // identity, ".echo" none); they are not part of the name, as NNetErrorImpl strips them.
+        request.isHasHeader = !name.StartsWith("*") && !name.StartsWith(".");
         _queue.Add(request);
     }
 

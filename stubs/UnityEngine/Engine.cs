@@ -6,6 +6,7 @@
 //     wake (Awake, OnEnable) when it returns, and the AsyncOperation is done.
 //   Engine.Placeholder(name, script): a scene object carrying `script`, its public Object fields filled with blank children,
 //     as Resources gives prefabs.
+//   Engine.PrefabScripts: prefab name -> the script it carries, where the names differ.
 //   Input.SetTouches/SetMouse/PressKey, Application.persistentDataPath, Resources.Root, Screen.width/height: set by the host.
 using System;
 using System.Collections;
@@ -17,6 +18,8 @@ namespace UnityEngine
     public static class Engine
     {
         public static Action<string> SceneBuilder;
+        // Prefabs whose script has another name than the prefab (set by the host).
+        public static readonly Dictionary<string, string> PrefabScripts = new Dictionary<string, string>();
 
         internal static readonly List<GameObject> objects = new List<GameObject>();
         internal static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
@@ -197,7 +200,7 @@ namespace UnityEngine
         {
             if (script == null) return;
             var c = go.AddComponent(script);
-            if (script.Assembly == typeof(Engine).Assembly) return;
+            if (script.Namespace == "UnityEngine") return;
             foreach (var f in script.GetFields(BindingFlags.Instance | BindingFlags.Public))
             {
                 var t = f.FieldType;

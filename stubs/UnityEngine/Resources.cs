@@ -42,7 +42,7 @@ namespace UnityEngine
             if (kind != typeof(GameObject) && kind != typeof(Texture2D) && kind != typeof(AudioClip) && kind != typeof(Material)) return null;
             var key = kind.Name + ":" + path;
             if (cache.TryGetValue(key, out var o) && o) return o;
-            if (kind == typeof(GameObject)) o = Engine.Asset(name, Engine.ScriptType(name));
+            if (kind == typeof(GameObject)) o = Engine.Asset(name, Engine.ScriptType(Engine.PrefabScripts.TryGetValue(name, out var script) ? script : name));
             else { o = (Object)Activator.CreateInstance(kind, true); o.nm = name; }
             return cache[key] = o;
         }
