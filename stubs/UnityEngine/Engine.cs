@@ -178,55 +178,73 @@ namespace UnityEngine
             return null;
         }
 
+        // How many levels of the game's scripts inside a placeholder get their fields filled.
+        const int Depth = 3;
+
         public static GameObject Placeholder(string name, Type script)
         {
-            var go = new GameObject(name);
+            var go = new GameObject(name) { art = true };
             bool wake = go.hidden == 0;
             go.hidden = 2;
-            Fill(go, script, true);
+            Fill(go, script, Depth);
             if (wake) { go.hidden = 0; Refresh(go); }
             return go;
         }
 
         internal static GameObject Asset(string name, Type script)
         {
-            var go = new GameObject(name) { hidden = 1 };
-            Fill(go, script, true);
+            var go = new GameObject(name) { hidden = 1, art = true };
+            Fill(go, script, Depth);
             return go;
         }
 
-        // Adds the script; its public Object fields (and arrays and lists of them, 8 elements) get blank objects of their type.
-        static void Fill(GameObject go, Type script, bool deep)
+        // Adds the script; its public Object fields (and arrays and lists of them, 8 elements, and those of its serializable
+        // plain classes) get blank objects of their type.
+        static void Fill(GameObject go, Type script, int depth)
         {
             if (script == null) return;
             var c = go.AddComponent(script);
             if (script.Namespace == "UnityEngine") return;
-            foreach (var f in script.GetFields(BindingFlags.Instance | BindingFlags.Public))
+            FillFields(c, script, go, depth);
+        }
+
+        static void FillFields(object c, Type script, GameObject go, int depth)
+        {
+            foreach (var f in c.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
             {
                 var t = f.FieldType;
                 var e = t.IsArray ? t.GetElementType() : t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>) ? t.GetGenericArguments()[0] : null;
                 var k = e ?? t;
-                if (f.IsInitOnly || f.GetValue(c) != null || k.IsAssignableFrom(script) || script.IsAssignableFrom(k)) continue;
+                var v = f.GetValue(c);
+                bool plain = depth > 0 && k.IsClass && k.IsDefined(typeof(SerializableAttribute), false) && k.Namespace == null && k.GetConstructor(Type.EmptyTypes) != null;
+                if (plain && e == null && v != null) { FillFields(v, script, go, depth - 1); continue; }
+                if (f.IsInitOnly || v != null && !(v is ICollection n && n.Count == 0) || k.IsAssignableFrom(script) || script.IsAssignableFrom(k)) continue;
                 if (t == typeof(AnimationCurve)) { f.SetValue(c, AnimationCurve.Linear(0, 0, 1, 1)); continue; }
-                if (e != null && typeof(Object).IsAssignableFrom(e))
-                {
-                    var a = Array.CreateInstance(e, 8);
-                    for (int i = 0; i < 8; i++) a.SetValue(Blank(e, f.Name + i, go, false), i);
-                    f.SetValue(c, t.IsArray ? a : Activator.CreateInstance(t, a));
-                }
-                else if (typeof(Object).IsAssignableFrom(t)) f.SetValue(c, Blank(t, f.Name, go, deep));
+                if (!plain && !typeof(Object).IsAssignableFrom(k)) continue;
+                if (e == null) { f.SetValue(c, plain ? Plain(t, script, go, depth) : Blank(t, f.Name, go, depth)); continue; }
+                var a = Array.CreateInstance(e, 8);
+                for (int i = 0; i < 8; i++) a.SetValue(plain ? Plain(e, script, go, depth) : Blank(e, f.Name + i, go, depth), i);
+                f.SetValue(c, t.IsArray ? a : Activator.CreateInstance(t, a));
             }
         }
 
-        static Object Blank(Type t, string name, GameObject parent, bool deep)
+        // A serializable plain class of the script, as the prefab holds it: its Object fields filled.
+        static object Plain(Type t, Type script, GameObject go, int depth)
+        {
+            var v = Activator.CreateInstance(t);
+            FillFields(v, script, go, depth - 1);
+            return v;
+        }
+
+        static Object Blank(Type t, string name, GameObject parent, int depth)
         {
             if (t.IsAbstract || t == typeof(Object) || t == typeof(Component) || t == typeof(Behaviour) || t == typeof(MonoBehaviour)) return null;
             if (t != typeof(GameObject) && !typeof(Component).IsAssignableFrom(t)) { var o = (Object)Activator.CreateInstance(t, true); o.nm = name; return o; }
-            var g = new GameObject(name);
+            var g = new GameObject(name) { art = true };
             g.transform.SetParent(parent.transform, false);
             if (t == typeof(GameObject)) return g;
             if (t == typeof(Transform)) return g.transform;
-            if (deep) Fill(g, t, false); else g.AddComponent(t);
+            if (depth > 0) Fill(g, t, depth - 1); else g.AddComponent(t);
             return g.GetComponent(t);
         }
 

@@ -10,6 +10,7 @@ namespace UnityEngine
         [NonSerialized] internal readonly List<Component> components = new List<Component>();
         [NonSerialized] internal int hidden;   // 0 in the scene, 1 an asset (prefab), 2 being built
         [NonSerialized] internal bool self = true;
+        [NonSerialized] internal bool art;     // made by the placeholder rule: it carries the engine parts the code asks for
         [NonSerialized] readonly Transform tr;
 
         public GameObject() : this("New Game Object") { }
@@ -47,7 +48,11 @@ namespace UnityEngine
         }
 
         public T GetComponent<T>() => (T)(object)GetComponent(typeof(T));
-        public Component GetComponent(Type type) { foreach (var c in components) if (type.IsInstanceOfType(c)) return c; return null; }
+        public Component GetComponent(Type type)
+        {
+            foreach (var c in components) if (type.IsInstanceOfType(c)) return c;
+            return art && type.Namespace == "UnityEngine" && !type.IsAbstract && type.IsSubclassOf(typeof(Component)) && type != typeof(Behaviour) && type != typeof(MonoBehaviour) ? AddComponent(type) : null;
+        }
         public Component GetComponent(string type) { foreach (var c in components) if (c.GetType().Name == type) return c; return null; }
         public T[] GetComponents<T>() => components.OfType<T>().ToArray();
         public Component[] GetComponents(Type type) => components.Where(type.IsInstanceOfType).ToArray();
