@@ -1,18 +1,23 @@
-using System;
-using System.IO;
 using Xunit;
 
-// The Player (stubs/Player) as `dotnet run --project stubs/Player` starts it. The engine is static: engine tests share a collection.
-[Collection("Engine")]
+// The Player (stubs/Player) as `dotnet run --project stubs/Player` starts it.
 public class PlayerTests
 {
 	[Fact]
 	public void SceneLoginShowsTheLoginViewWithTheManagersBooted()
 	{
-		Player.RealTime = false;
-		Player.Start(Path.Combine(Path.GetTempPath(), "player-" + Guid.NewGuid().ToString("N")));
-		Player.Run("wait 0.2");
+		Game.AtLogin();
 		Assert.Contains("UIAuthLogin [current view]", Player.Run("screen"));
 		Assert.IsType<NNetErrorImpl>(NManagerNet.Instance.HandleError);
+	}
+
+	[Fact]
+	public void AGuestLogsInAndReachesTheLobbyWithTheSeedPlayersGoldAndDiamonds()
+	{
+		Game.GuestLogin();
+		string screen = Player.Run("screen");
+		Assert.Contains("scene SceneLobby", screen);
+		Assert.Contains("labelDiamondLabel label \"300\"", screen);
+		Assert.Contains("labelGoldLabel label \"5000\"", screen);
 	}
 }
