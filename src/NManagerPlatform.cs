@@ -6,7 +6,8 @@
 /// </summary>
 public class NManagerPlatform : NManagerBase
 {
-	public static NLoginData LoginData;
+	// Result 1 once the platform account has logged in.
+	public static NLoginData LoginData = new NLoginData();
 
 	public static NDeviceData DeviceData = new NDeviceData();
 
@@ -57,7 +58,7 @@ public class NManagerPlatform : NManagerBase
 	public void Logout()
 	{
 		_platformLogin.Logout();
-		LoginData = null;
+		LoginData = new NLoginData();
 		NManagerGame.ReloadSceneLogin();
 	}
 }

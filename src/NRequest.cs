@@ -160,7 +160,7 @@ public static class NRequest
     public static void NetUserLogin(Callback<bool, MtLoginResponse> callback)
     {
         NLoginData login = NManagerPlatform.LoginData;
-        if (login == null)
+        if (login.result != 1)
         {
             callback(false, null);
             return;
@@ -362,6 +362,36 @@ public static class NRequest
 
     #endregion
 
+    #region Lobby
+
+    /// <summary>
+    /// The lobby's data, taken before the lobby opens: the weekly ranking of the player and the
+    /// friends, the check-in gifts and what the badges count.
+    /// </summary>
+    public static void NetRankings(Callback callback)
+    {
+        NManagerRole role = NManagerRole.Instance;
+        MtRankingsRequest request = MtRankingsRequest.CreateBuilder().AddRangeSocialId(role.FriendMap.Keys).AddRangeDaVId(role.FriendV).Build();
+        Send(NCommonAgreement.kNetRankings, request, false, delegate(NRpcParams results)
+        {
+            MtRankingsResponse response = MtRankingsResponse.ParseFrom(results[0]);
+            role.FriendPoint = role.UserInfo.FriendPoint;
+            role.RankList = new List<MtRankingsDetail>(response.ItemList);
+            role.WeekRankList = new List<MtWeekRankingsDetail>(response.WeekItemList);
+            role.CheckList = new List<RegisterAward>(response.RegisterAwardList);
+            role.IsCheckGift = response.IsCheckGift;
+            role.NewMailNum = response.MailNum;
+            role.NewRewardNum = response.CanGetRewards;
+            role.NewBeInvite = response.CanBeInvite;
+            role.FirstReward = response.IsUseFirstReward;
+            role.IsZhaomu = response.IsRecruit;
+            role.IsSinaInvite = response.IsSinaInvite;
+            callback();
+        });
+    }
+
+    #endregion
+
     #region Bag
 
     /// <summary>
@@ -477,7 +507,7 @@ public static class NRequest
         request.ProductCount = 1;
         request.GameServerId = NLoginData.serverid.ToString();
         request.ChannelId = NManagerPlatform.DeviceData.ChannelId;
-        if (NManagerPlatform.LoginData != null)
+        if (NManagerPlatform.LoginData.result == 1)
         {
             request.Uin = NManagerPlatform.LoginData.platform_user_id;
         }
@@ -528,6 +558,18 @@ public static class NRequest
     /// <summary>
     /// The friends who can help in the level and the items for sale.
     /// </summary>
+    /// <summary>
+    /// Buys the overtime offered when the clock runs out (the one item sold in a level; the server
+    /// knows its price).
+    /// </summary>
+    public static void BuyIngameItemRequest(Callback<MtBuyIngameItemResponse> callback)
+    {
+        Send(NCommonAgreement.kNetBuyIngameItem, MtConfigDataRequest.DefaultInstance, true, delegate(NRpcParams results)
+        {
+            callback(MtBuyIngameItemResponse.ParseFrom(results[0]));
+        });
+    }
+
     public static void PveFriendRequest(int levelId, Callback<MtPveFriendResponse> callback)
     {
         MtPveFriendRequest request = MtPveFriendRequest.CreateBuilder().SetLevelId(levelId).Build();
@@ -550,7 +592,9 @@ public static class NRequest
         request.PkUserId = helperUserId;
         Send(NCommonAgreement.kNetGameReady, request.Build(), true, delegate(NRpcParams results)
         {
-            NManagerRole.Instance.Heart.Heart -= needHeart;
+            // Through the setter, so that the refill starts: the next heart is due at once, and
+            // MtSyncPower brings the server's count.
+            NManagerRole.Instance.Heart = MtPower.CreateBuilder().SetHeart(NManagerRole.Instance.Heart.Heart - needHeart);
             NGlobal.pvelevelId = levelId;
             NLevelMapInfo map = NManagerResource.Instance.LevelByLevelId(levelId);
             if (map != null)
@@ -584,8 +628,8 @@ public static class NRequest
     }
 
     /// <summary>
-    /// Takes the mails' attachments (Status 0 is a failure); the mails leave UIMail's list, and
-    /// UIMailView closes.
+    /// Takes the mails' attachments (only MAIL_SUCCESS_HAVE_ATTACH is success; a full bag says so);
+    /// the mails leave UIMail's list, and UIMailView closes.
     /// </summary>
     public static void AcceptMailRequest(List<int> mailIds)
     {
@@ -593,9 +637,9 @@ public static class NRequest
         Send(NCommonAgreement.kNetAcceptMail, request, true, delegate(NRpcParams results)
         {
             MtAcceptMailResponse response = MtAcceptMailResponse.ParseFrom(results[0]);
-            if (response.Status == 0)
+            if (response.Status != (int)MtAcceptMessageStatus.MAIL_SUCCESS_HAVE_ATTACH)
             {
-                UIInfo.CreateInfo(69);
+                UIInfo.CreateInfo(response.Status == (int)MtAcceptMessageStatus.MAIL_EXCEED_PACKAGE_SIZE ? 70 : 69);
                 return;
             }
             UpdatePlayer(response.HasUserInfo, response.UserInfo, response.HasHeart, response.Heart);

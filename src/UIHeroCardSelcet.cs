@@ -382,9 +382,6 @@ public class UIHeroCardSelcet : NViewBase {
 				if(isEnough) break;
 			}
 		}
-		// Overwritten on every call, so after isAllMaterials it reflects only the last requirement
-		// checked.
-		heroAdvance.isMaterialEnough = isEnough;
 		return isEnough;
 	}
 
@@ -417,6 +414,7 @@ public class UIHeroCardSelcet : NViewBase {
 		List<CaiLiaoItem> setCaiLiaoItem = initSetCaiLiaoItem ();
 		
 		float fAlpha = 0.0f;
+		heroAdvance.isMaterialEnough = true;
 		List<MaterialItem> items = heroAdvance.materialItem_list;
 		// Assumes materialItem_list has at least MtMaterialsCount entries.
 		for (int i =0; i<card.MtMaterialsCount; i++) {

@@ -84,10 +84,7 @@ public class UIMail : NViewBase
 
                                         Dictionary<string, object> param = new Dictionary<string, object>();
 
-                                        // The row index counts only this tab's rows but is used to
-                                        // look up the full mail list. The two match only while no
-                                        // mail of the other tab comes earlier.
-                                        param.Add("MailItemData", showmail.MailListList[index]);
+                                        param.Add("MailItemData", nMailItem);
                                         NContainerLobby.Instance.RunView(
                                             EViewRunMode.EPRM_OverLayer, 
                                             "UIMailView", 
@@ -113,7 +110,7 @@ public class UIMail : NViewBase
 
                                         Dictionary<string, object> param = new Dictionary<string, object>();
 
-                                        param.Add("MailItemData", showmail.MailListList[index]);
+                                        param.Add("MailItemData", nMailItem);
                                         NContainerLobby.Instance.RunView(
                                             EViewRunMode.EPRM_OverLayer, 
                                             "UIMailView", 
@@ -224,7 +221,7 @@ public class UIMail : NViewBase
                                     delegate(int index)
                                     {
                                         Dictionary<string, object> param = new Dictionary<string, object>();
-                                        param.Add("MailItemData", showmail.MailListList[index]);
+                                        param.Add("MailItemData", nMailItem);
                                         NContainerLobby.Instance.RunView(
                                             EViewRunMode.EPRM_OverLayer, 
                                             "UIMailView", 
@@ -247,7 +244,7 @@ public class UIMail : NViewBase
                                     delegate(int index)
                                     {
                                         Dictionary<string, object> param = new Dictionary<string, object>();
-                                        param.Add("MailItemData", showmail.MailListList[index]);
+                                        param.Add("MailItemData", nMailItem);
                                         NContainerLobby.Instance.RunView(
                                             EViewRunMode.EPRM_OverLayer, 
                                             "UIMailView", 

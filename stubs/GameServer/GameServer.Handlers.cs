@@ -27,13 +27,14 @@ public sealed partial class GameServer
             { "MtBuyGameLevelPC", a => BuyLevelTries(MtBuyGameLevelPCRequest.ParseFrom(a[0])) },
             { "MtGameOver", a => GameOver(MtGameOverRequest.ParseFrom(a[0])) },
             { "MtGameOverLevel", a => GameOverLevel(MtGameOverLevelRequest.ParseFrom(a[0])) },
+            { "MtBuyIngameItem", a => BuyOvertime() },
             { "MtInviteGameFriend", a => InviteGameFriend() },
             { "MtSyncPower", a => MtSyncPowerResponse.CreateBuilder().SetHeart(Power()).Build() },
             { "MtGuestLogin", a => GuestLogin() },
             { "*MtLogin", a => Login() },
             { "MtGuestBindingId", a => Login() },
             { "MtBindingSinaId", a => Done(0) },
-            { "MtSendNickName", a => { _user.NickName = MtSendNickNameRequest.ParseFrom(a[0]).NickName; return Done(0); } },
+            { "MtSendNickName", a => { _user.NickName = NickName(MtSendNickNameRequest.ParseFrom(a[0]).NickName); return Done(0); } },
             { "MtConfigCheck", a => MtConfigCheckResponse.DefaultInstance },
             { "MtConfigData", a => _config },
             { "MtDisplayMonster", a => _config },
@@ -73,6 +74,13 @@ public sealed partial class GameServer
             { "MtShareNewHighScore", a => Share(100) },
             { "MtShareInviteAnimal", a => Share(100) },
         };
+    }
+
+    // A player's name may not be blank.
+    private static string NickName(string name)
+    {
+        if (string.IsNullOrWhiteSpace(name)) throw new Refusal(MtMessageCode.UnknowError);
+        return name;
     }
 
     private FriendRecommendResponse Operate(FriendOperationRequest request)

@@ -6,6 +6,10 @@ using com.norbelio.ilovemt.proto.client;
 
 public sealed partial class GameServer
 {
+    // The first level's board (colours column by column, row 0 on top), laid out for the tutorial's guided chains: (0,0)-(0,2),
+    // (0,5)-(0,3),(1,3),(2,2)-(2,4), then (3,1)-(3,3) that the bomb drops to rows 3-5,
+    // under the hero piece (181) that this last chain drops to the bottom row.
+    private const string FirstLayout = "1;1;1;2;2;2;3;4;5;2;4;5;4;5;2;2;2;1;181;3;3;3;4;1;1;2;4;5;1;3;2;4;1;3;5;2;3;5;2;4;1;4";
     private static readonly int[] PowerPrices = { 10, 20, 40, 80 }, LevelPrices = { 10, 20, 40 };
 
     private PveInfo Level(int id)
@@ -122,9 +126,17 @@ public sealed partial class GameServer
         if (level != null) reply.AddRangeMonsters(LevelMonsters(level));
         return reply.SetShopItem(MtShopDetail.DefaultInstance).SetShopItem2(MtShopDetail.DefaultInstance).SetGameMode(request.GameMode)
             .SetGameTime(60).SetMinSlotCount(3).SetComboInterval(3).SetFeverStartNum(7).SetFeverKeepTime(8).SetScoreOffset(1).SetDailyGame(_gamesToday)
-            .SetMagicNum(0).SetIsfriend(helper == null || _friends.Contains(helper))
+            .SetMagicNum(0).SetStartLayout(request.LevelId == 1 ? FirstLayout : string.Join(";", Enumerable.Range(0, 42).Select(i => _random.Next(1, 6)))).SetIsfriend(helper == null || _friends.Contains(helper))
             .SetFighting(TeamPower() + (helper != null ? FriendCard(helper).Power : 0))
             .AddRangePlayerHero(_team.Where(id => id != 0).Select(id => Hero(Out(Mine(id))))).Build();
+    }
+
+    // Ten more seconds when the clock has run out, for 10 diamonds.
+    private MtBuyIngameItemResponse BuyOvertime()
+    {
+        PayRmb(10);
+        return MtBuyIngameItemResponse.CreateBuilder().SetBuffItem(BuffItem.CreateBuilder().SetBuffType(BuffType.BT_INGAME_OVERTIME).SetValue1(10).Build())
+            .SetLogRmb(10).SetRmb(_user.Rmb).Build();
     }
 
     // The level is won when every monster fell; the score gives the stars, the stars the gold and the experience.
@@ -150,8 +162,9 @@ public sealed partial class GameServer
             Progress(level.Id);
         }
         _user.Gold += gold;
-        int hearts = AddExp(exp);
-        return reply.SetGameOverResult((GameOverResult)stars).SetExpGet(exp).SetGoldGet(gold).SetHeartByLevelUp(hearts).SetHeartByStageclear(Power().Heart)
+        int hearts = Power().Heart;
+        AddExp(exp);
+        return reply.SetGameOverResult((GameOverResult)stars).SetExpGet(exp).SetGoldGet(gold).SetHeartByLevelUp(Power().Heart).SetHeartByStageclear(hearts)
             .SetPlayerCount(item.PlayCount).SetDayOfYear(DateTime.Now.DayOfYear).SetUserInfo(User()).Build();
     }
 
@@ -165,9 +178,10 @@ public sealed partial class GameServer
         _user.HighScore = Math.Max(_user.HighScore, request.Score + bonus);
         _user.WeekScore = Math.Max(_user.WeekScore, request.Score + bonus);
         _user.LastMonsterSeq = Math.Max(_user.LastMonsterSeq, request.LastMonsterSeq);
-        int hearts = AddExp(exp);
+        int hearts = Power().Heart;
+        AddExp(exp);
         return MtGameOverResponse.CreateBuilder().SetScore(request.Score).SetLevelBonus(bonus).SetGoldGet(gold).SetExpGet(exp).SetGetAnimalStone(stones)
-            .SetHeartByLevelUp(hearts).SetHeartByStageclear(Power().Heart).SetUserInfo(User()).Build();
+            .SetHeartByLevelUp(Power().Heart).SetHeartByStageclear(hearts).SetUserInfo(User()).Build();
     }
 
     // The helper of the last level: a friend gives 10 friend points, anyone else 5 and becomes a friend.

@@ -40,8 +40,8 @@ public sealed partial class GameServer
     {
         Today();
         return MtRankingsResponse.CreateBuilder().AddRangeItem(_friends.Select(f => f.MtRankingsDetail).Concat(new[] { Ranking(User()) }))
-            .SetMailNum(_mails.Count(m => m.IsNew)).SetUserInfo(User()).SetCanInvite(1).SetCanGetRewards(OpenRewards()).SetCanBeInvite(1)
-            .SetIsCheckGift(!_checkedToday && _checkin.Any(c => !c.IsRegister)).AddRangeRegisterAward(_checkin.Select(c => c.Build())).Build();
+            .SetMailNum(_mails.Count(m => m.IsNew)).SetUserInfo(User()).SetCanInvite(1).SetCanGetRewards(OpenRewards()).SetCanBeInvite(_asking.Count)
+            .SetIsRecruit(FreeRest() <= 0).SetIsCheckGift(!_checkedToday && _checkin.Any(c => !c.IsRegister)).AddRangeRegisterAward(_checkin.Select(c => c.Build())).Build();
     }
 
     // Today's check-in gift: the first one not taken yet, once a day.
@@ -73,7 +73,8 @@ public sealed partial class GameServer
     private MtShowMailResponse ShowMail()
     {
         MtShowMailResponse reply = MtShowMailResponse.CreateBuilder().AddRangeMailList(_mails).Build();
-        for (int i = 0; i < _mails.Count; i++) _mails[i] = _mails[i].ToBuilder().SetIsNew(false).Build();
+        // A mail stays new until its attachments are taken (the client accepts new mail only).
+        for (int i = 0; i < _mails.Count; i++) if (_mails[i].AccessoryListCount == 0) _mails[i] = _mails[i].ToBuilder().SetIsNew(false).Build();
         return reply;
     }
 
@@ -141,7 +142,7 @@ public sealed partial class GameServer
         return Friends(0);
     }
 
-    // Gifts at 1, 3 and 10 friends invited: Gift i is 1 while it can still be taken.
+    // Gifts at 1, 3 and 10 friends invited (one at the start): Gift i is 1 while it can still be taken.
     private MtInviteRecordResponse InviteRecord()
     {
         return MtInviteRecordResponse.CreateBuilder().SetInviteNum(_invited).AddRangeGift(Enumerable.Range(0, 3).Select(i => _invitesTaken.Contains(i) ? 0 : 1))

@@ -29,7 +29,7 @@ public sealed partial class GameServer
     private readonly List<RegisterAward.Builder> _checkin = new List<RegisterAward.Builder>();
     private readonly Dictionary<int, PveItem.Builder> _pve = new Dictionary<int, PveItem.Builder>();
     private readonly Random _random = new Random(1);
-    private int _heart = MaxHeart, _nextId, _day = -1, _powerBuys, _gamesToday, _playLevel, _invited, _orders;
+    private int _heart = MaxHeart, _nextId, _day = -1, _powerBuys, _gamesToday, _playLevel, _invited = 1, _orders;
     private DateTime _heartTime = DateTime.UtcNow, _freeLotto = DateTime.UtcNow;
     private readonly Dictionary<int, int> _levelBuys = new Dictionary<int, int>();
     private bool _checkedToday, _inform;

@@ -21,6 +21,7 @@ public sealed partial class GameServer : IDisposable
     private readonly TcpListener _listener;
     private readonly Dictionary<string, Func<ByteString[], IMessageLite>> _handlers;
     private readonly object _lock = new object();
+    private readonly List<Socket> _open = new List<Socket>();
 
     public int Port { get; private set; }
 
@@ -43,6 +44,8 @@ public sealed partial class GameServer : IDisposable
     public void Dispose()
     {
         _listener.Stop();
+        // A stopped server drops its connections too.
+        lock (_open) foreach (Socket s in _open) try { s.Shutdown(SocketShutdown.Both); } catch (Exception) { }
     }
 
     private void Accept()
@@ -52,6 +55,7 @@ public sealed partial class GameServer : IDisposable
             TcpClient client;
             try { client = _listener.AcceptTcpClient(); }
             catch (Exception) { return; }
+            lock (_open) _open.Add(client.Client);
             new Thread(() => Serve(client)) { IsBackground = true }.Start();
         }
     }
@@ -141,9 +145,9 @@ public sealed partial class GameServer : IDisposable
         string path = request.ToString().Split(' ')[1].Split('?')[0].ToLowerInvariant();
         string type = "text/xml", text;
         if (path.EndsWith("getgameinformation.aspx"))
-            text = "<Config><GameConfigInfos><GameConfigInfo><GameServerInfos><GameServerInfo><GameServerId>1</GameServerId>"
-                + "<GameServerName>Local</GameServerName><GameServerIp>127.0.0.1</GameServerIp><GameServerUrl>127.0.0.1</GameServerUrl>"
-                + "<Port>" + Port + "</Port><Status>1</Status></GameServerInfo></GameServerInfos></GameConfigInfo></GameConfigInfos></Config>";
+            // This server, and one in maintenance that nobody answers on (port 1).
+            text = "<Config><GameConfigInfos><GameConfigInfo><GameServerInfos>" + Server(1, "Local", Port, 0) + Server(2, "Closed", 1, 3)
+                + "</GameServerInfos></GameConfigInfo></GameConfigInfos></Config>";
         else if (path.EndsWith("exchangeratelist.aspx"))
             text = "<Root>" + Item("diamond60", "6", 60, "0") + Item("diamond300", "30", 300, "30") + Item("diamond680", "68", 680, "100") + "</Root>";
         else if (path.EndsWith("notice.html"))
@@ -162,6 +166,12 @@ public sealed partial class GameServer : IDisposable
             + content.Length + "\r\nConnection: close\r\n\r\n");
         stream.Write(head, 0, head.Length);
         stream.Write(content, 0, content.Length);
+    }
+
+    private static string Server(int id, string name, int port, int status)
+    {
+        return "<GameServerInfo><GameServerId>" + id + "</GameServerId><GameServerName>" + name + "</GameServerName><GameServerIp>127.0.0.1"
+            + "</GameServerIp><GameServerUrl>127.0.0.1</GameServerUrl><Port>" + port + "</Port><Status>" + status + "</Status></GameServerInfo>";
     }
 
     private static string Item(string id, string price, int points, string gift)

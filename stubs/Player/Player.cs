@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using UnityEngine;
@@ -73,18 +74,20 @@ public static class Player
                     if (go == null) return "no active object " + a[1] + "\n";
                     if (a[0] == "type")
                     {
-                        var input = go.GetComponent<UIInput>();
+                        var input = Has<UIInput>(go);
+                        // A label that the code reads as typed text is an input's label in the prefab.
+                        if (input == null && Has<UILabel>(go) != null) (input = go.AddComponent<UIInput>()).label = Has<UILabel>(go);
                         if (input == null) return a[1] + " is no UIInput\n";
                         input.text = string.Join(" ", a.Skip(2));
                         input.Submit();
                         return "";
                     }
-                    var button = go.GetComponent<UIImageButton>();
+                    var button = Has<UIImageButton>(go);
                     if (button != null && !button.isEnabled) return a[1] + " is disabled: nothing happens\n";
                     var views = NViewContainerBase.Instance;
                     // A view of art alone (no script): its close button goes back.
                     if (a.Length == 2 && go.GetComponent<MonoBehaviour>() == null && views != null && views.CurrentView() == go) views.RunView(EViewRunMode.EPRM_Back);
-                    else if (a.Length > 2) go.SendMessage(a[2], go); else go.SendMessage("OnClick");
+                    else if (a.Length > 2) Receiver(go, a[2]).SendMessage(a[2], go); else go.SendMessage("OnClick");
                     return "";
             }
             return "unknown command: " + a[0] + " (screen, press, type, touch, key, wait, quit)\n";
@@ -95,15 +98,18 @@ public static class Player
         }
     }
 
-    // The first active object of that name (scene roots in order, depth first), or a path "name/child/..." from it.
+    // The first active object of that name (scene roots in order, depth first), or a path "name/child/..." from it;
+    // "name#2" is the second of that name (rows of a list).
     public static GameObject Find(string path)
     {
         var parts = path.Split('/', 2);
+        var nth = parts[0].Split('#');
+        int n = nth.Length > 1 ? int.Parse(nth[1]) : 1;
         foreach (var t in Roots().SelectMany(Walk))
-            if (t.name == parts[0])
+            if (t.name == nth[0])
             {
                 var found = parts.Length > 1 ? t.Find(parts[1]) : t;
-                if (found != null && found.gameObject.activeInHierarchy) return found.gameObject;
+                if (found != null && found.gameObject.activeInHierarchy && --n == 0) return found.gameObject;
             }
         return null;
     }
@@ -117,8 +123,41 @@ public static class Player
     {
         var sb = new StringBuilder("scene " + Application.loadedLevelName + "\n");
         foreach (var r in Roots()) Show(r, "  ", sb);
+        ShowBoard(sb);
         return sb.ToString();
     }
+
+    // The game board, a line a row: each cell's column,row, its piece (* if in the chain being dragged) and where to touch it.
+    static void ShowBoard(StringBuilder sb)
+    {
+        var level = NLevel.Instance;
+        if (level == null || level.listAreaGroups[NGlobal.calculateWidthNum - 1] == null) return;
+        var cam = level.gameCamera.GetComponent<Camera>();
+        for (int y = 0; y < NGlobal.calculateHeightNum; y++)
+        {
+            sb.Append("  board row ").Append(y).Append(':');
+            for (int x = 0; x < NGlobal.calculateWidthNum; x++)
+            {
+                var c = level.listAreaGroups[x][y];
+                var p = cam.WorldToScreenPoint(c.transform.position);
+                sb.Append(' ').Append(x).Append(',').Append(y).Append(' ').Append(c.jewelType <= ChessmanType.CT_5 ? ((int)c.jewelType).ToString() : c.jewelType.ToString().Substring(3))
+                    .Append(level.chooseAreaGroups.Contains(c) ? "*" : "").Append(FormattableString.Invariant($" @{p.x:0},{p.y:0}"));
+            }
+            sb.Append('\n');
+        }
+    }
+
+    // A button's UIButtonMessage targets the script that has the method: the button's own or the one of the view it is in.
+    static GameObject Receiver(GameObject go, string method)
+    {
+        for (var t = go.transform; t != null; t = t.parent)
+            if (t.GetComponents<MonoBehaviour>().Any(m => m.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Any(x => x.Name == method)))
+                return t.gameObject;
+        return go;
+    }
+
+    // A part the object has (asking the engine would give a placeholder the part).
+    static T Has<T>(GameObject go) => go.GetComponents<T>().FirstOrDefault();
 
     static void Show(Transform t, string indent, StringBuilder sb)
     {
@@ -127,17 +166,19 @@ public static class Player
         var c0 = NViewContainerBase.Instance;
         var go = t.gameObject;
         var what = new StringBuilder();
-        if (go.GetComponent<NViewBase>() != null || c0 != null && t.parent != null && t.parent.parent != null && t.parent.parent.gameObject == c0._panelParent)
+        if (Has<NViewBase>(go) != null || c0 != null && t.parent != null && t.parent.parent != null && t.parent.parent.gameObject == c0._panelParent)
             what.Append(c0 != null && c0.CurrentView() == go ? " [current view]" : " [view]");
-        var label = go.GetComponent<UILabel>();
+        var label = Has<UILabel>(go);
         if (label != null && !string.IsNullOrEmpty(label.text)) what.Append(" label \"").Append(label.text.Replace("\n", "\\n")).Append('"');
-        var input = go.GetComponent<UIInput>();
+        var mesh = Has<tk2dTextMesh>(go);
+        if (mesh != null && !string.IsNullOrEmpty(mesh.text)) what.Append(" text \"").Append(mesh.text.Replace("\n", "\\n")).Append('"');
+        var input = Has<UIInput>(go);
         if (input != null) what.Append(" input \"").Append(input.text).Append('"');
-        var sprite = go.GetComponent<UISprite>();
+        var sprite = Has<UISprite>(go);
         if (sprite != null && !string.IsNullOrEmpty(sprite.spriteName)) what.Append(" sprite ").Append(sprite.spriteName);
-        var button = go.GetComponent<UIImageButton>();
+        var button = Has<UIImageButton>(go);
         if (button != null && !button.isEnabled) what.Append(" (disabled)");
-        if (what.Length == 0 && kids.Length == 0) return;
+        if (what.Length == 0 && kids.Length == 0 && Has<NListTreeItemBase>(go) == null) return;
         sb.Append(indent).Append(t.name).Append(what).Append('\n').Append(kids);
     }
 }

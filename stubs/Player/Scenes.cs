@@ -1,6 +1,7 @@
 // The host's part (the Unity player stand-in): the scene table. Scenes are not written; each holds its root objects, built
 // with the placeholder rule, and the cameras that the game's code reads.
 using System;
+using System.Linq;
 using UnityEngine;
 
 static class Scenes
@@ -17,8 +18,22 @@ static class Scenes
                 Roots(typeof(NContainerGame), typeof(NLevelAssist), typeof(NRemovableItemManager), typeof(NEffectManager));
                 var level = Engine.Placeholder("NLevel", typeof(NLevel)).GetComponent<NLevel>();
                 level.gameCamera.tag = "MainCamera";
-                level.gameCamera.AddComponent<Camera>();
+                // tk2d's pixel-perfect camera: a world unit is a screen pixel (NGlobal.pixelsPerMeter), the board in the middle.
+                level.gameCamera.AddComponent<Camera>().orthographicSize = Screen.height / 2f;
                 level.gameCamera.AddComponent<tk2dCamera>();
+                // Five hero places (0 the player's hero, 1-3 helpers, 4 the friend), each object carrying its NHero.
+                level.comHeros = level.comHeros.Take(5).ToArray();
+                level.objHeros = level.comHeros.Select(h => h.gameObject).ToArray();
+                // The level's lists of the cells, pieces and monsters in play start empty.
+                foreach (var f in typeof(NLevel).GetFields()) if (f.GetValue(level) is System.Collections.IList l && !l.IsFixedSize) l.Clear();
+                // The pieces' fall speed (units a physics step, by the share of the way done), as the piece prefabs hold it.
+                foreach (var p in new[] { "Jewel", "HeroJewel", "PropJewel" })
+                    Resources.Load<GameObject>("Prefabs/InGame/" + p).GetComponent<NChessman>().movespeedcruve = AnimationCurve.Linear(0, 20, 1, 60);
+                // An hp bar gets its monster when a monster takes it.
+                var bar = Resources.Load<GameObject>("Prefabs/InGame/UIHpBar").GetComponent<NReduceHp>();
+                if (bar.monster != null) { UnityEngine.Object.DestroyImmediate(bar.monster.gameObject); bar.monster = null; }
+                // A hero slot is one object: its NHero sits on it.
+                for (int i = 0; i < level.comHeros.Length; i++) level.objHeros[i] = level.comHeros[i].gameObject;
                 break;
             case "SceneExpression": UICamera(); Roots(typeof(NContainerExpression)); break;
             // The cartoon is art alone; when it has played, the scene goes on to the lobby.
@@ -27,12 +42,38 @@ static class Scenes
         }
     }
 
-    // Prefabs whose script has another name than the prefab.
+    // Prefabs whose script has another name than the prefab, and parts that a prefab keeps hidden.
     public static void PrefabScripts()
     {
         Engine.PrefabScripts["UIFriendManage"] = "NFriendManage";
+        // Shown by the code when a new player is to choose a name.
+        Engine.HiddenParts.Add("UILoginOperation/namePanel");
         Engine.PrefabScripts["UIHeroCardSelect"] = "UIHeroCardSelcet";
         Engine.PrefabScripts["UIRewardsManage"] = "UIRewards";
+        // The rows of the lists (the prefab each list's itemPrefab holds).
+        foreach (var l in new[] { "ListView1", "ListView2", "ListView3" }) Engine.PrefabScripts["UIRewardsManage/" + l + "/itemPrefab"] = "RewardsItem";
+        foreach (var l in new[] { "friendListView", "addfriendListView" }) Engine.PrefabScripts["UIFriendManage/" + l + "/itemPrefab"] = "NFriendListItem";
+        Engine.PrefabScripts["UILanguage/item"] = "NLanguageItem";
+        // The three invite gift boxes (at 1, 3 and 10 invites), their opened markers and gift animals.
+        foreach (var l in new[] { "listGift", "listComplete", "listSprites" }) Engine.PrefabCounts["UIInviteFriend/" + l] = 3;
+        Engine.PrefabScripts["UILevelStart/_treeView/itemPrefab"] = "NFriend";
+        foreach (var l in new[] { "nItem_list", "gItem_list", "greatItem_list" }) Engine.PrefabScripts["UIMymaterial/" + l + "/itemPrefab"] = "UIMaterialItem";
+        foreach (var p in new[] { "Jewel", "HeroJewel", "PropJewel" }) Engine.PrefabScripts[p] = "NChessman";
+        Engine.PrefabScripts["CheckerArea"] = "NChecker";
+        Engine.PrefabScripts["EffectSprite"] = "tk2dSprite";
+        Engine.PrefabScripts["MonsterActor"] = "NMonster";
+        Engine.PrefabScripts["UIHpBar"] = "NReduceHp";
+        Engine.PrefabScripts["ReduceText"] = "NReduceText";
+        Engine.PrefabScripts["RemovableObject"] = "NRemovableRewordItem";
+        foreach (var p in new[] { "prop_time_trail_02", "fx_daozei_skill_1", "fx_lieren_skill_1" }) Engine.PrefabScripts[p] = "EffectMoveToTarget";
+        Engine.PrefabScripts["basic_lucky_trail"] = "EffectDirecting";
+        foreach (var p in new[] { "prop_rainbow_bom", "prop_rainbow_bom_2" }) Engine.PrefabScripts[p] = "EffectActiveByTime";
+        Engine.PrefabScripts["basic_rainbow_trail"] = "EffectUVOffsetByAlpha";
+        foreach (var p in new[] { "BallLinkNum", "BallAddTime" }) Engine.PrefabScripts[p] = "tk2dTextMesh";
+        // The heroes' shots (Prefabs/HeroAttack/<LocalMonsterInfo HadoukyuuName>_<effect type>).
+        foreach (var p in new[] { "ball_arrow", "ball_magic", "ball_melee" })
+            for (int e = 0; e < 4; e++) Engine.PrefabScripts[p + "_" + e] = "NEnergyOrb";
+        Engine.PrefabScripts["fx_heroskill_adoukyuu"] = "NEnergyOrb";
     }
 
     static void Roots(params Type[] scripts)

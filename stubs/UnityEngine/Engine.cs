@@ -6,7 +6,9 @@
 //     wake (Awake, OnEnable) when it returns, and the AsyncOperation is done.
 //   Engine.Placeholder(name, script): a scene object carrying `script`, its public Object fields filled with blank children,
 //     as Resources gives prefabs.
-//   Engine.PrefabScripts: prefab name -> the script it carries, where the names differ.
+//   Engine.Part(type, blank): whether a placeholder object gets that component when the code asks for it.
+//   Engine.PrefabScripts: prefab name -> the script it carries, where the names differ; a prefab field's path in its prefab
+//     (view/list/itemPrefab) -> the script of the prefab it holds (a list's rows). Engine.PrefabCounts: a list's path -> its length.
 //   Input.SetTouches/SetMouse/PressKey, Application.persistentDataPath, Resources.Root, Screen.width/height: set by the host.
 using System;
 using System.Collections;
@@ -20,6 +22,10 @@ namespace UnityEngine
         public static Action<string> SceneBuilder;
         // Prefabs whose script has another name than the prefab (set by the host).
         public static readonly Dictionary<string, string> PrefabScripts = new Dictionary<string, string>();
+        // Lists of a prefab (view/field) that hold another count than 8 (set by the host).
+        public static readonly Dictionary<string, int> PrefabCounts = new Dictionary<string, int>();
+        // A prefab field's path in its prefab (view/part) that the prefab keeps hidden until the code shows it (set by the host).
+        public static readonly HashSet<string> HiddenParts = new HashSet<string>();
 
         internal static readonly List<GameObject> objects = new List<GameObject>();
         internal static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
@@ -200,12 +206,12 @@ namespace UnityEngine
 
         // Adds the script; its public Object fields (and arrays and lists of them, 8 elements, and those of its serializable
         // plain classes) get blank objects of their type.
-        static void Fill(GameObject go, Type script, int depth)
+        internal static Component Fill(GameObject go, Type script, int depth)
         {
-            if (script == null) return;
+            if (script == null) return null;
             var c = go.AddComponent(script);
-            if (script.Namespace == "UnityEngine") return;
-            FillFields(c, script, go, depth);
+            if (script.Namespace != "UnityEngine") FillFields(c, script, go, depth);
+            return c;
         }
 
         static void FillFields(object c, Type script, GameObject go, int depth)
@@ -216,14 +222,14 @@ namespace UnityEngine
                 var e = t.IsArray ? t.GetElementType() : t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>) ? t.GetGenericArguments()[0] : null;
                 var k = e ?? t;
                 var v = f.GetValue(c);
-                bool plain = depth > 0 && k.IsClass && k.IsDefined(typeof(SerializableAttribute), false) && k.Namespace == null && k.GetConstructor(Type.EmptyTypes) != null;
+                bool plain = depth > 0 && k.IsClass && !typeof(Object).IsAssignableFrom(k) && k.IsDefined(typeof(SerializableAttribute), false) && k.Namespace == null && k.GetConstructor(Type.EmptyTypes) != null;
                 if (plain && e == null && v != null) { FillFields(v, script, go, depth - 1); continue; }
                 if (f.IsInitOnly || v != null && !(v is ICollection n && n.Count == 0) || k.IsAssignableFrom(script) || script.IsAssignableFrom(k)) continue;
                 if (t == typeof(AnimationCurve)) { f.SetValue(c, AnimationCurve.Linear(0, 0, 1, 1)); continue; }
                 if (!plain && !typeof(Object).IsAssignableFrom(k)) continue;
                 if (e == null) { f.SetValue(c, plain ? Plain(t, script, go, depth) : Blank(t, f.Name, go, depth)); continue; }
-                var a = Array.CreateInstance(e, 8);
-                for (int i = 0; i < 8; i++) a.SetValue(plain ? Plain(e, script, go, depth) : Blank(e, f.Name + i, go, depth), i);
+                var a = Array.CreateInstance(e, PrefabCounts.TryGetValue(Path(go) + "/" + f.Name, out var count) ? count : 8);
+                for (int i = 0; i < a.Length; i++) a.SetValue(plain ? Plain(e, script, go, depth) : Blank(e, f.Name + i, go, depth), i);
                 f.SetValue(c, t.IsArray ? a : Activator.CreateInstance(t, a));
             }
         }
@@ -240,13 +246,21 @@ namespace UnityEngine
         {
             if (t.IsAbstract || t == typeof(Object) || t == typeof(Component) || t == typeof(Behaviour) || t == typeof(MonoBehaviour)) return null;
             if (t != typeof(GameObject) && !typeof(Component).IsAssignableFrom(t)) { var o = (Object)Activator.CreateInstance(t, true); o.nm = name; return o; }
-            var g = new GameObject(name) { art = true };
+            if (t == typeof(GameObject) && PrefabScripts.TryGetValue(Path(parent) + "/" + name, out var row)) return Asset(name, ScriptType(row));
+            var g = new GameObject(name) { art = true, blank = true };
             g.transform.SetParent(parent.transform, false);
+            if (HiddenParts.Contains(Path(parent) + "/" + name)) g.SetActive(false);
             if (t == typeof(GameObject)) return g;
             if (t == typeof(Transform)) return g.transform;
             if (depth > 0) Fill(g, t, depth - 1); else g.AddComponent(t);
             return g.GetComponent(t);
         }
+
+        static string Path(GameObject go) => go.transform.parent == null ? go.name : Path(go.transform.parent.gameObject) + "/" + go.name;
+
+        // The parts a placeholder carries on demand, as its prefab would: the stand-ins' components (engine, NGUI, tk2d), and on a
+        // field's blank object (not a prefab's root, whose script its name gives) the game's scripts too.
+        internal static bool Part(Type t, bool blank) => (blank || t.Assembly == typeof(Engine).Assembly) && !t.IsAbstract && t.IsSubclassOf(typeof(Component)) && t != typeof(Behaviour) && t != typeof(MonoBehaviour);
 
         static readonly Dictionary<string, Type> scripts = new Dictionary<string, Type>();
         static int assemblies;

@@ -11,6 +11,7 @@ namespace UnityEngine
         [NonSerialized] internal int hidden;   // 0 in the scene, 1 an asset (prefab), 2 being built
         [NonSerialized] internal bool self = true;
         [NonSerialized] internal bool art;     // made by the placeholder rule: it carries the engine parts the code asks for
+        [NonSerialized] internal bool blank;   // a placeholder's field object: it carries the game's scripts the code asks for too
         [NonSerialized] readonly Transform tr;
 
         public GameObject() : this("New Game Object") { }
@@ -51,13 +52,13 @@ namespace UnityEngine
         public Component GetComponent(Type type)
         {
             foreach (var c in components) if (type.IsInstanceOfType(c)) return c;
-            return art && type.Namespace == "UnityEngine" && !type.IsAbstract && type.IsSubclassOf(typeof(Component)) && type != typeof(Behaviour) && type != typeof(MonoBehaviour) ? AddComponent(type) : null;
+            return art && Engine.Part(type, blank) ? Engine.Fill(this, type, 0) : null;
         }
         public Component GetComponent(string type) { foreach (var c in components) if (c.GetType().Name == type) return c; return null; }
         public T[] GetComponents<T>() => components.OfType<T>().ToArray();
         public Component[] GetComponents(Type type) => components.Where(type.IsInstanceOfType).ToArray();
         public T GetComponentInChildren<T>() => (T)(object)GetComponentInChildren(typeof(T));
-        public Component GetComponentInChildren(Type type) => Tree(false).FirstOrDefault(type.IsInstanceOfType);
+        public Component GetComponentInChildren(Type type) => Tree(false).FirstOrDefault(type.IsInstanceOfType) ?? GetComponent(type);
         public T[] GetComponentsInChildren<T>() => GetComponentsInChildren<T>(false);
         public T[] GetComponentsInChildren<T>(bool includeInactive) => Tree(includeInactive).OfType<T>().ToArray();
         public Component[] GetComponentsInChildren(Type type, bool includeInactive = false) => Tree(includeInactive).Where(type.IsInstanceOfType).ToArray();

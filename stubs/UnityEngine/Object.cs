@@ -71,7 +71,7 @@ namespace UnityEngine
         static GameObject CopyTree(GameObject g, Transform parent, Dictionary<object, object> map, List<Component> pairs)
         {
             var c = new GameObject(g.nm) { tag = g.tag, layer = g.layer };
-            c.self = g.self; c.art = g.art;
+            c.self = g.self; c.art = g.art; c.blank = g.blank;
             map[g] = c; map[g.transform] = c.transform;
             var t = c.transform; t.lp = g.transform.lp; t.lr = g.transform.lr; t.ls = g.transform.ls;
             if (parent is not null) { t.up = parent; parent.children.Add(t); }

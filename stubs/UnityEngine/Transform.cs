@@ -55,7 +55,12 @@ namespace UnityEngine
 
         public Transform root => up is null ? this : up.root;
         public int childCount => children.Count;
-        public Transform GetChild(int index) => children[index];
+        public Transform GetChild(int index)
+        {
+            // A placeholder has the children its prefab has, made when asked for.
+            while (go.art && children.Count <= index) new GameObject("child" + children.Count) { art = true }.transform.SetParent(this, false);
+            return children[index];
+        }
         public Transform Find(string name)
         {
             var t = this;

@@ -46,15 +46,17 @@ static class Game
 		WaitFor(() => Player.Find("UIAuthLogin") != null);
 	}
 
-	// Logs in as a guest, takes the offered name on the first login, and waits for the lobby.
+	// Logs in as a guest, takes the offered name on the first login, keeps the tutorial when asked to skip it, and waits
+	// for the lobby.
 	public static void GuestLogin()
 	{
 		AtLogin();
 		Run("press UIAuthLogin ButtonGuestLogin");
 		WaitFor(() => Player.Find("UIAnnouncement") != null);
 		Run("press UIAnnouncement", "press UILoginOperation ButtonMessageLogin");
-		WaitFor(() => Player.Find("namePanel") != null || Application.loadedLevelName != "SceneLogin");
+		WaitFor(() => Player.Find("namePanel") != null || Player.Find("UIYesOrNo") != null || Application.loadedLevelName != "SceneLogin");
 		if (Player.Find("namePanel") != null) Run("press UILoginOperation ButtonSendName");
+		if (Player.Find("UIYesOrNo") != null) Run("press UIYesOrNo ButtonNo");
 		WaitFor(() => Player.Find("UIPlayerInfo") != null);
 		Run("wait 1");
 	}

@@ -12,12 +12,14 @@ public class PlayerTests
 	}
 
 	[Fact]
-	public void AGuestLogsInAndReachesTheLobbyWithTheSeedPlayersGoldAndDiamonds()
+	public void AGuestLogsInAndReachesTheLobbyWithTheServersGoldAndDiamonds()
 	{
 		Game.GuestLogin();
 		string screen = Player.Run("screen");
+		// Other tests spend from the one seed player: the lobby shows what the login reply brought.
+		com.norbelio.ilovemt.proto.client.MtPlayerInfo user = NManagerRole.Instance.UserInfo;
 		Assert.Contains("scene SceneLobby", screen);
-		Assert.Contains("labelDiamondLabel label \"300\"", screen);
-		Assert.Contains("labelGoldLabel label \"5000\"", screen);
+		Assert.Contains("labelDiamondLabel label \"" + user.Rmb + "\"", screen);
+		Assert.Contains("labelGoldLabel label \"" + user.Gold + "\"", screen);
 	}
 }

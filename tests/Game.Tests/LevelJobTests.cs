@@ -1,0 +1,164 @@
+using System.Collections.Generic;
+using com.norbelio.ilovemt.proto.client;
+using UnityEngine;
+using Xunit;
+
+// Jobs 30-33 and 38-41 (shared/JOBS.md): the level map, a level's card, its start and its end.
+public class LevelJobTests
+{
+	static int Hearts { get { return NManagerRole.Instance.Heart.Heart; } }
+	static MtPlayerInfo User { get { return NManagerRole.Instance.UserInfo; } }
+	static void Wait(string view) { Game.WaitFor(() => Player.Find(view) != null); Game.Run("wait 0.1"); }
+	static string Text(string path) { return Player.Find(path).GetComponent<UILabel>().text; }
+
+	// Past the forced tutorials (the game's "skip" answer), a level's card pressed on the map.
+	static UILevelInfo OpenLevel(int id)
+	{
+		Game.GuestLogin();
+		NTeachManager.ClearForceTeach();
+		if (Player.Find("UIRushLevel") == null) Game.Run("press UIRanking ButtonRushLevel", "wait 1");
+		((UIRushLevel)NContainerLobby.Instance.ViewByName("UIRushLevel")).levelcarditemDict[id].gameObject.SendMessage("OnClick");
+		Game.Run("wait 1");
+		return (UILevelInfo)NContainerLobby.Instance.CurrentView().GetComponent<UILevelInfo>();
+	}
+
+	// Go; on the start screen the commands, the helper of that row, start.
+	static void Start(int helper, params string[] commands)
+	{
+		Game.Run("press UILevelInfo ButtonGo");
+		Wait("UILevelStart");
+		Game.Run(commands);
+		((UILevelStart)NContainerLobby.Instance.ViewByName("UILevelStart"))._treeView.TreeItemByIndex(helper).SendMessage("ButtonMessage");
+		Game.Run("press UILevelStart ButtonStart");
+		Game.WaitFor(() => NLevel.Instance != null && NLevel.Instance.gameState == GameState.GST_GAME, 20);
+	}
+
+	static bool Near(NChecker a, NChecker b)
+	{
+		int dx = b.indexX - a.indexX, dy = b.indexY - a.indexY, off = a.indexX % 2 == 0 ? 1 : -1;
+		return dx == 0 && (dy == 1 || dy == -1) || (dx == 1 || dx == -1) && (dy == 0 || dy == off);
+	}
+
+	// A finger through a chain that the game's hint finds.
+	static void Link()
+	{
+		NLevel level = NLevel.Instance;
+		var group = level.ErgodicGetOptionalJewelList(level.minSlotCount);
+		var path = new List<NChecker>();
+		foreach (NChecker start in group)
+		{
+			var walk = new List<NChecker> { start };
+			for (NChecker next; (next = group.Find(c => !walk.Contains(c) && Near(walk[walk.Count - 1], c))) != null; ) walk.Add(next);
+			if (walk.Count > path.Count) path = walk;
+		}
+		foreach (NChecker c in path)
+		{
+			Vector3 p = level.gameCamera.GetComponent<Camera>().WorldToScreenPoint(c.transform.position);
+			Game.Run("touch " + (int)p.x + " " + (int)p.y + (c == path[0] ? " began" : " moved"), "wait 0.05");
+		}
+		Game.Run("touch 0 0 ended", "wait 0.5");
+	}
+
+	// Plays (or not) till time is up, takes no extra time (InvokeTimesUp's other branch), waits for the result.
+	static void Finish(bool play)
+	{
+		while (NLevel.Instance.gameState == GameState.GST_GAME) if (play) Link(); else Game.Run("wait 1");
+		Game.WaitFor(() => NLevel.Instance.gameState > GameState.GST_TIMEUP, 10);
+		if (NLevel.Instance.gameState == GameState.GST_GAMEENDBUY) Game.Run("press UITimeOutProp");
+		if (NLevel.Instance.gameState == GameState.GST_GAMEENDBUY) NLevel.Instance.ChangeState(GameState.GST_BONUSSTATE);
+		Game.WaitFor(() => Player.Find("UIClearing") != null || Player.Find("UISpoils") != null, 60);
+		if (Player.Find("UISpoils") != null) Game.Run("press UISpoils", "wait 1");
+		Game.Run("wait 3");
+	}
+
+	[Fact]
+	public void MapOpensALevelCardALockedOneCannotStart()
+	{
+		UILevelInfo info = OpenLevel(1);
+		Assert.Equal("Green Meadow", info._levelUpInfo._labelLevelName.text);
+		Assert.Equal(5 - NManagerRole.Instance.PveItemById(1).PlayCount, info._levelUpInfo._labelLeftCount.Number);
+		Assert.True(info._buttonGo.isEnabled);
+		Game.Run("press UILevelInfo");
+		info = OpenLevel(5);
+		Assert.False(info._buttonGo.isEnabled);
+		Assert.Equal(NLanguageManager.TextByKeyAndValue(334, 3), info._buttonGo.label.text);
+	}
+
+	static void Buy()
+	{
+		Game.Run("press _levelUpInfo ShowBuyCount");
+		Wait("UIYesOrNo");
+		Game.Run("press UIYesOrNo ButtonYes", "wait 0.1");
+	}
+
+	[Fact]
+	public void TriesCostDiamondsRefusedWithout()
+	{
+		OpenLevel(2);
+		int diamonds = User.Rmb;
+		NManagerRole.SetRmb(5);
+		Buy();
+		Assert.Equal(NLanguageManager.TextByKeyAndValue(7), Text("UIInfo/_contentLabel"));
+		NManagerRole.SetRmb(diamonds);
+		Game.Run("press UIInfo ButtonClose");
+		Buy();
+		Game.WaitFor(() => User.Rmb == diamonds - 10);
+		Assert.Equal(NLanguageManager.TextByKeyAndValue(9), Text("UIInfo/_contentLabel"));
+	}
+
+	[Fact]
+	public void StartWithItemAndHelperSpendsHeartsRefusedWithout()
+	{
+		OpenLevel(1);
+		int hearts = Hearts, gold = User.Gold;
+		NManagerRole.Instance.Heart.Heart = 2;
+		Game.Run("press UILevelInfo ButtonGo", "wait 1");
+		Assert.Equal(NLanguageManager.TextByKeyAndValue(10), Text("UIInfo/_contentLabel"));
+		NManagerRole.Instance.Heart.Heart = hearts;
+		Game.Run("press UIInfo ButtonClose");
+		Start(1, "press _listItem0/_checkBox");
+		Assert.Equal(hearts - 5, Hearts);
+		Assert.Equal(gold - 300, User.Gold);
+		Assert.Equal("Bo", NLevel.Instance.friendData.nickName);
+	}
+
+	[Fact]
+	public void LostLevelGivesExpNotSharedThenLobby()
+	{
+		OpenLevel(1);
+		int exp = User.Exp, stars = NManagerRole.Instance.PveItemById(1).StarCount, hearts = Hearts;
+		Start(0);
+		Finish(false);
+		Assert.Equal("10", Text("UIClearing/exp/label"));
+		Assert.Equal("0", Text("UIClearing/gold/label"));
+		Game.Run("press NContainerGame ButtonRefreshScoreShare", "wait 0.2");
+		Assert.Equal(NLanguageManager.TextByKeyAndValue(67), Text("UIInfo/_contentLabel"));
+		Game.Run("press UIInfo ButtonClose", "press UIClearing ButtonClose");
+		Game.WaitFor(() => Player.Find("UIPlayerInfo") != null);
+		Assert.Equal(exp + 10, User.Exp);
+		Assert.Equal(stars, NManagerRole.Instance.PveItemById(1).StarCount);
+		Assert.Equal(hearts - 5, Hearts);
+	}
+
+	[Fact]
+	public void WonLevelGivesStarsGoldHelperBefriended()
+	{
+		OpenLevel(1);
+		int gold = User.Gold;
+		Start(2);
+		Finish(true);
+		int stars = NManagerRole.Instance.PveItemById(1).StarCount;
+		Assert.InRange(stars, 1, 3);
+		Assert.Equal((100 * stars).ToString(), Text("UIClearing/gold/label"));
+		Game.Run("press UIClearing ButtonClose", "wait 1");
+		Assert.Equal("Mira", Text("UIInGameFriend/name"));
+		Assert.Equal("5", Text("UIInGameFriend/addfp"));
+		Game.Run("press UIInGameFriend ButtonOk");
+		Game.WaitFor(() => Player.Find("UIPlayerInfo") != null || Application.loadedLevelName == "SceneExpression", 20);
+		Assert.True(User.Gold >= gold + 100 * stars);
+		OpenLevel(1);
+		Game.Run("press UILevelInfo ButtonGo");
+		Wait("UILevelStart");
+		Assert.Contains(((MtPveFriendResponse)NContainerLobby.Instance.CurrentViewData("LevelStartData")).FriendItemList, f => f.Name == "Mira" && f.IsFriend);
+	}
+}
