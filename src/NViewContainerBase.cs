@@ -16,6 +16,7 @@ public class NViewContainerBase : MonoBehaviour
 		public Vector3 position;
 		public EViewAnchorSide anchor;
 		public GameObject view;
+		public bool kept;
 	}
 
 	/// <summary>
@@ -89,6 +90,7 @@ public class NViewContainerBase : MonoBehaviour
 	{
 		string viewName = path.Substring(path.LastIndexOf('/') + 1);
 		RegisterViewBaseByPerfabPath(viewName, path, position, anchor);
+		_views[viewName].kept = true;
 		return CreateView(viewName);
 	}
 
@@ -241,6 +243,12 @@ public class NViewContainerBase : MonoBehaviour
 			viewBase.ClosePanel();
 		}
 		view.SetActive(false);
+		// A view made when it runs is made anew next time; one made at registration is kept for its holder.
+		if (!_views[viewName].kept)
+		{
+			Destroy(view);
+			_views[viewName].view = null;
+		}
 		return view;
 	}
 

@@ -32,8 +32,6 @@ static class Scenes
                 // An hp bar gets its monster when a monster takes it.
                 var bar = Resources.Load<GameObject>("Prefabs/InGame/UIHpBar").GetComponent<NReduceHp>();
                 if (bar.monster != null) { UnityEngine.Object.DestroyImmediate(bar.monster.gameObject); bar.monster = null; }
-                // A hero slot is one object: its NHero sits on it.
-                for (int i = 0; i < level.comHeros.Length; i++) level.objHeros[i] = level.comHeros[i].gameObject;
                 break;
             case "SceneExpression": UICamera(); Roots(typeof(NContainerExpression)); break;
             // The cartoon is art alone; when it has played, the scene goes on to the lobby.

@@ -73,7 +73,7 @@ public class BagJobTests
 		Until("UIActorSell", "press UIActorBag ButtonSellMonster");
 		var list = Cards("UIActorSell");
 		int gold = Me.Gold, rare = list.FindIndex(d => d.card.Quality >= 4);
-		int[] two = Enumerable.Range(0, 8).Where(k => list[k].card.AnimalId == 102).Take(2).ToArray();
+		int[] two = Enumerable.Range(0, list.Count).Where(k => list[k].card.AnimalId == 102).Take(2).ToArray();
 		int sum = list[two[0]].card.SellGold + list[two[1]].card.SellGold;
 		Run(Tap("UIActorSell", rare), Tap("UIActorSell", two[0]), "press UIActorSell ButtonSellMonster");
 		Assert.Equal(NLanguageManager.TextByKeyAndValue(100), View<UIYesOrNo>("UIYesOrNo")._contentLabel.text);

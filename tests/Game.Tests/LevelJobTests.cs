@@ -3,7 +3,7 @@ using com.norbelio.ilovemt.proto.client;
 using UnityEngine;
 using Xunit;
 
-// Jobs 30-33 and 38-41 (shared/JOBS.md): the level map, a level's card, its start and its end.
+// Jobs 30-32, 38, 39, 41 (shared/JOBS.md): the level map, a level's card, its start and its end.
 public class LevelJobTests
 {
 	static int Hearts { get { return NManagerRole.Instance.Heart.Heart; } }
@@ -22,13 +22,14 @@ public class LevelJobTests
 		return (UILevelInfo)NContainerLobby.Instance.CurrentView().GetComponent<UILevelInfo>();
 	}
 
-	// Go; on the start screen the commands, the helper of that row, start.
-	static void Start(int helper, params string[] commands)
+	// Go; on the start screen the commands, that helper, start.
+	static void Start(long helper, params string[] commands)
 	{
 		Game.Run("press UILevelInfo ButtonGo");
 		Wait("UILevelStart");
 		Game.Run(commands);
-		((UILevelStart)NContainerLobby.Instance.ViewByName("UILevelStart"))._treeView.TreeItemByIndex(helper).SendMessage("ButtonMessage");
+		NListTreeView rows = ((UILevelStart)NContainerLobby.Instance.ViewByName("UILevelStart"))._treeView;
+		for (int i = 0; i < rows.ListTreeItemsCount; i++) if (((NFriend)rows.TreeItemByIndex(i)).PkUserId == helper) rows.TreeItemByIndex(i).SendMessage("ButtonMessage");
 		Game.Run("press UILevelStart ButtonStart");
 		Game.WaitFor(() => NLevel.Instance != null && NLevel.Instance.gameState == GameState.GST_GAME, 20);
 	}
@@ -116,7 +117,7 @@ public class LevelJobTests
 		Assert.Equal(NLanguageManager.TextByKeyAndValue(10), Text("UIInfo/_contentLabel"));
 		NManagerRole.Instance.Heart.Heart = hearts;
 		Game.Run("press UIInfo ButtonClose");
-		Start(1, "press _listItem0/_checkBox");
+		Start(20003, "press _listItem0/_checkBox");
 		Assert.Equal(hearts - 5, Hearts);
 		Assert.Equal(gold - 300, User.Gold);
 		Assert.Equal("Bo", NLevel.Instance.friendData.nickName);
@@ -127,7 +128,7 @@ public class LevelJobTests
 	{
 		OpenLevel(1);
 		int exp = User.Exp, stars = NManagerRole.Instance.PveItemById(1).StarCount, hearts = Hearts;
-		Start(0);
+		Start(20002);
 		Finish(false);
 		Assert.Equal("10", Text("UIClearing/exp/label"));
 		Assert.Equal("0", Text("UIClearing/gold/label"));
@@ -145,7 +146,7 @@ public class LevelJobTests
 	{
 		OpenLevel(1);
 		int gold = User.Gold;
-		Start(2);
+		Start(20004);
 		Finish(true);
 		int stars = NManagerRole.Instance.PveItemById(1).StarCount;
 		Assert.InRange(stars, 1, 3);

@@ -60,9 +60,11 @@ public class PlayJobTests
 		Drag(0, 5, 0, 4, 0, 3, 1, 3, 2, 2, 2, 3, 2, 4);
 		Assert.Equal(ChessmanType.CT_RADBOMB, Level.listAreaGroups[2][4].jewelType);
 		int removed = NLevelAssist.Instance.curRemoveNum;
-		Drag(2, 4);
+		// A bomb starts no chain: a drag from it to its neighbour only sets it off.
+		Drag(2, 4, 2, 5);
 		Assert.NotEqual(ChessmanType.CT_RADBOMB, Level.listAreaGroups[2][4].jewelType);
 		Assert.True(NLevelAssist.Instance.curRemoveNum > removed + 5);
+		Assert.Empty(Level.chooseAreaGroups);
 	}
 
 	[Fact]

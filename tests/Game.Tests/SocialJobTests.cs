@@ -43,7 +43,9 @@ public class SocialJobTests
 		UIMail mail = Open<UIMail>("ButtonOpenMailMessage", "UIMail");
 		MtShowMailResponse first = mail.showmail;
 		Game.Run("press UIMail ButtonClose", "press UIRanking ButtonOpenMailMessage");
-		Game.WaitFor(() => mail.showmail != first);
+		// A closed view is made anew when it opens again.
+		Game.WaitFor(() => NContainerLobby.Instance.ViewByName("UIMail") is UIMail again && again != mail && again.showmail != null);
+		mail = (UIMail)NContainerLobby.Instance.ViewByName("UIMail");
 		Assert.All(mail.showmail.MailListList.Where(m => m.AccessoryListCount > 0), m => Assert.True(m.IsNew));
 		Assert.Contains("player label \"Lina sent you a heart\"", Game.Run("press ListView1/grid/itemPrefab(Clone) ButtonMessage", "screen"));
 		Game.Run("press UIMailView ButtonAccept");

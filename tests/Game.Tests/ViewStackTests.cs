@@ -30,9 +30,13 @@ public class ViewStackTests
 		Assert.False(container.TryCurrentViewDataKey("key"));
 		Assert.True(container.GameObjectByName("A").activeSelf);
 
+		GameObject b = container.CurrentView();
 		container.RunView(EViewRunMode.EPRM_Back, "B");
 		Assert.Equal("A", container.CurrentViewData("key"));
-		Assert.False(container.GameObjectByName("B").activeSelf);
+		Assert.False(b.activeSelf);
+		// A view made when it runs is made anew the next time.
+		Engine.Frame(0);
+		Assert.True(b == null);
 		container.RunView(EViewRunMode.EPRM_Back);
 		container.RunView(EViewRunMode.EPRM_Back);
 		Assert.Null(container.CurrentView());
@@ -48,9 +52,10 @@ public class ViewStackTests
 		container.RunView(chain["nextPanelData"] as Dictionary<string, object>);
 		Assert.Equal("A", container.CurrentViewData("key"));
 
+		GameObject a = container.CurrentView();
 		container.RunView(EViewRunMode.EPRM_Back);
 		Assert.Equal("B", container.CurrentViewData("key"));
-		Assert.False(container.GameObjectByName("A").activeSelf);
+		Assert.False(a.activeSelf);
 	}
 
 	[Fact]
