@@ -93,19 +93,29 @@ public class LoginJobTests
 	public void ANewPlayerIsOfferedANameAndABlankOneIsRefused()
 	{
 		var user = (MtPlayerInfo.Builder)typeof(GameServer).GetField("_user", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Player.Server);
+		// Only a level 1 player with no name is asked for one; a won level elsewhere may have raised the level.
+		int level = user.Level;
 		user.NickName = "";
-		Login();
-		Game.WaitFor(() => Player.Find("namePanel") != null);
-		UILabel name = Player.Find("inputBox").GetComponent<UILabel>();
-		string offered = name.text;
-		Game.Run("press UILoginOperation ButtonRandomName");
-		Assert.NotEqual(offered, name.text);
-		Game.Run("type inputBox", "press UILoginOperation ButtonSendName");
-		Game.WaitFor(() => Player.Find("UIYesOrNo") != null);
-		Assert.Equal("", NManagerRole.Instance.UserInfo.NickName);
-		Game.Run("press UIYesOrNo ButtonNo");
-		Game.GuestLogin();
-		Assert.NotEqual("", NManagerRole.Instance.UserInfo.NickName);
+		user.Level = 1;
+		try
+		{
+			Login();
+			Game.WaitFor(() => Player.Find("namePanel") != null);
+			UILabel name = Player.Find("inputBox").GetComponent<UILabel>();
+			string offered = name.text;
+			Game.Run("press UILoginOperation ButtonRandomName");
+			Assert.NotEqual(offered, name.text);
+			Game.Run("type inputBox", "press UILoginOperation ButtonSendName");
+			Game.WaitFor(() => Player.Find("UIYesOrNo") != null);
+			Assert.Equal("", NManagerRole.Instance.UserInfo.NickName);
+			Game.Run("press UIYesOrNo ButtonNo");
+			Game.GuestLogin();
+			Assert.NotEqual("", NManagerRole.Instance.UserInfo.NickName);
+		}
+		finally
+		{
+			user.Level = level;
+		}
 	}
 
 	[Fact]
