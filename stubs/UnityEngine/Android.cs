@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.AndroidJavaObject and AndroidJavaClass (the device is not here): every call returns the type's
-// default and nothing calls back, but for a share, which the device answers a frame later: not shared ("0").
+// default and nothing calls back, but for a share, a purchase and the platform account's login, which the device answers
+// a frame later: not shared ("0"), unpaid (an empty receipt), not logged in (PlatformLogin, which only a test sets).
 using System;
 using System.Collections;
 
@@ -7,16 +8,24 @@ namespace UnityEngine
 {
     public class AndroidJavaObject : IDisposable
     {
+        public static string PlatformLogin = "{\"result\":0}";
+
         public AndroidJavaObject(string className, params object[] args) { }
         public void Call(string methodName, params object[] args)
         {
-            var helper = methodName == "UmengShare" ? GameObject.Find("SocialManagerHelper") : null;
-            if (helper != null) helper.GetComponent<MonoBehaviour>().StartCoroutine(NotShared(helper));
+            if (methodName == "UmengShare") Answer("SocialManagerHelper", "UmengShareResult", "0");
+            if (methodName == "PayForCoinAsyn") Answer("NStoreHelper", "ProductReceiptData", "");
+            if (methodName == "Login") Answer("NPlatformHelper", "LoginData", PlatformLogin);
         }
-        static IEnumerator NotShared(GameObject helper)
+        static void Answer(string receiver, string method, string reply)
+        {
+            var helper = GameObject.Find(receiver);
+            if (helper != null) helper.GetComponent<MonoBehaviour>().StartCoroutine(Later(helper, method, reply));
+        }
+        static IEnumerator Later(GameObject helper, string method, string reply)
         {
             yield return null;
-            helper.SendMessage("UmengShareResult", "0");
+            helper.SendMessage(method, reply);
         }
         public T Call<T>(string methodName, params object[] args) => default(T);
         public void CallStatic(string methodName, params object[] args) { }

@@ -89,10 +89,8 @@ public class LobbyShopJobTests
 		Game.Run("press UIShopDiamond ButtonClosePanelDemandShop", "press UIPlayerInfo ButtonPanelDemandShop");
 		Shows("UIShopDiamond/listView/grid/itemPrefab(Clone)");
 		Game.Run("press UIShopDiamond/listView/grid/itemPrefab(Clone) ButtonMessage");
-		Settle();
-		Assert.Equal("UIWait", NContainerLobby.Instance.CurrentView().name);
 		// The device's store answers the purchase unpaid.
-		GameObject.Find("NStoreHelper").SendMessage("ProductReceiptData", "");
+		Game.WaitFor(() => Current("UIInfo"));
 		Assert.Equal(Say(93), Text("UIInfo/_contentLabel"));
 		Assert.Equal(rmb, User.Rmb);
 		Assert.False(NManagerRole.Instance.FirstReward);
