@@ -1,8 +1,10 @@
+using UnityEngine;
+
 /// <summary>
 /// The platform (publishing channel) of the game: the device's data, the platform account's login
-/// and the Android back key. The login is the device's (NAndroidPlatformLogin): off the device it
-/// never logs in, so the platform account stays logged out. LoginDelegate hears the login's
-/// result.
+/// and the Android back key. The login is the device's (NAndroidPlatformLogin), whose reply comes
+/// to NPlatformHelper: off the device it never logs in, so the platform account stays logged out.
+/// LoginDelegate hears the login's result.
 /// </summary>
 public class NManagerPlatform : NManagerBase
 {
@@ -28,6 +30,7 @@ public class NManagerPlatform : NManagerBase
 			{
 				manager = new NManagerPlatform();
 				SetManagerByType(EManagerType.EMT_Platform, manager);
+				new GameObject("NPlatformHelper").AddComponent<NPlatformHelper>();
 				DeviceData.ChannelId = NUtils.CallAndroidActivityFunc<int>("ChannelId");
 			}
 			return manager;
