@@ -16,11 +16,25 @@ public sealed partial class GameServer
             .SetUin(_user.PkUserId.ToString()).SetUserName(_user.NickName).SetCanInvite(1).SetDayOfYear(DateTime.Now.DayOfYear).Build();
     }
 
-    // The platform account plays this same player (the client never gets here: the platform never logs in).
+    // The platform account plays this same player.
     private MtLoginResponse Login()
     {
         return MtLoginResponse.CreateBuilder().SetUserInfo(User()).SetHeart(Power()).SetUserToken(Token).SetUin(_user.PkUserId.ToString())
             .SetUserName(_user.NickName).SetCanInvite(1).SetIsSelectUserData(false).SetDayOfYear(DateTime.Now.DayOfYear).Build();
+    }
+
+    // Not yet bound, on a device with the guest save, the platform account chooses the save it plays: the guest's (0) or its own (1).
+    private MtLoginResponse Login(MtLoginRequest request)
+    {
+        if (_bound || request.GuestToken != GuestToken) return Login();
+        return Login().ToBuilder().SetIsSelectUserData(true).SetBindData(MtBindingData.CreateBuilder().AddUserInfo(User()).AddUserInfo(_platform)).Build();
+    }
+
+    private MtLoginResponse Bind(MtGuestBindingIdRequest request)
+    {
+        _bound = true;
+        if (request.Index == 1) _user = _platform;
+        return Login();
     }
 
     // Rewards, shares and purchases answer the player's new state; Result 0 is done.

@@ -14,6 +14,9 @@ public sealed partial class GameServer
 
     private MtConfigDataResponse _config;
     private MtPlayerInfo.Builder _user;
+    // The platform account's own save, until it is bound (to its own save or to the guest's).
+    private MtPlayerInfo.Builder _platform;
+    private bool _bound;
     private readonly Dictionary<int, PlayerCard> _templates = new Dictionary<int, PlayerCard>();
     private readonly List<PlayerCard.Builder> _cards = new List<PlayerCard.Builder>();
     private readonly List<PlayerSlot> _slots = new List<PlayerSlot>();
@@ -46,6 +49,7 @@ public sealed partial class GameServer
             {
                 case "config": _config = Load(body, MtConfigDataResponse.CreateBuilder()).Build(); break;
                 case "player": _user = Load(body, MtPlayerInfo.CreateBuilder()); break;
+                case "platform": _platform = Load(body, MtPlayerInfo.CreateBuilder()); break;
                 case "card": PlayerCard card = Load(body, PlayerCard.CreateBuilder()).Build(); _templates[card.AnimalId] = card; break;
                 case "own":
                     PlayerCard own = Load(body, PlayerCard.CreateBuilder()).Build();

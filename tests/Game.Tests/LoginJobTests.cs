@@ -78,15 +78,33 @@ public class LoginJobTests
 		Assert.Equal("1", NManagerGame.Instance.GameConfig.ServerId);
 	}
 
+	// The device answers the platform's login: not logged in, the login view stays; logged in (the test's own answer) on a
+	// device with a guest save, the player chooses the save to play.
 	[Fact]
-	public void ThePlatformNeverLogsInSoTheLoginViewStaysForAnotherTry()
+	public void ThePlatformAccountLogsInWhenTheDeviceSaysSoAndChoosesASave()
 	{
+		Game.GuestLogin();
+		string guest = NManagerRole.Instance.UserInfo.NickName;
 		Game.AtLogin();
-		Game.Run("press UIAuthLogin ButtonPlatformLogin", "wait 1", "press UIAuthLogin ButtonPlatformLogin", "wait 1");
+		Game.Run("press UIAuthLogin ButtonPlatformLogin", "wait 1");
 		Assert.Null(Player.Find("UILoginOperation"));
 		Assert.Contains("UIAuthLogin [current view]", Player.Run("screen"));
-		Game.Run("press UIAuthLogin ButtonGuestLogin");
-		Game.WaitFor(() => Player.Find("UIAnnouncement") != null);
+		AndroidJavaObject.PlatformLogin = "{\"result\":1,\"platform_user_id\":\"20001\",\"session\":\"s\",\"auth_code\":\"a\"}";
+		try
+		{
+			Game.Run("press UIAuthLogin ButtonPlatformLogin");
+			Game.WaitFor(() => Player.Find("UIAnnouncement") != null);
+			Game.Run("press UIAnnouncement", "press UILoginOperation ButtonMessageLogin");
+			Game.WaitFor(() => Player.Find("UISinaAuthorization") != null);
+			Assert.Equal(guest, Player.Find("nameLabels0").GetComponent<UILabel>().text);
+			Assert.Null(Player.Find("nameLabels2"));
+			Game.Run("press nameLabels0 ButtonSelect");
+			Then(() => Player.Find("UIPlayerInfo") != null);
+		}
+		finally
+		{
+			AndroidJavaObject.PlatformLogin = "{\"result\":0}";
+		}
 	}
 
 	[Fact]

@@ -2,14 +2,16 @@
 #region Designer generated code
 
 using pb = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
+using scg = global::System.Collections.Generic;
 namespace com.norbelio.ilovemt.proto.client {
   #region Messages
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class MtBindingData : pb::GeneratedMessageLite<MtBindingData, MtBindingData.Builder> {
     private MtBindingData() { }
     private static readonly MtBindingData defaultInstance = new MtBindingData().MakeReadOnly();
-    private static readonly string[] _mtBindingDataFieldNames = new string[] {  };
-    private static readonly uint[] _mtBindingDataFieldTags = new uint[] {  };
+    private static readonly string[] _mtBindingDataFieldNames = new string[] { "userInfo" };
+    private static readonly uint[] _mtBindingDataFieldTags = new uint[] { 10 };
     public static MtBindingData DefaultInstance {
       get { return defaultInstance; }
     }
@@ -22,8 +24,23 @@ namespace com.norbelio.ilovemt.proto.client {
       get { return this; }
     }
     
+    public const int UserInfoFieldNumber = 1;
+    private pbc::PopsicleList<global::com.norbelio.ilovemt.proto.client.MtPlayerInfo> userInfo_ = new pbc::PopsicleList<global::com.norbelio.ilovemt.proto.client.MtPlayerInfo>();
+    public scg::IList<global::com.norbelio.ilovemt.proto.client.MtPlayerInfo> UserInfoList {
+      get { return userInfo_; }
+    }
+    public int UserInfoCount {
+      get { return userInfo_.Count; }
+    }
+    public global::com.norbelio.ilovemt.proto.client.MtPlayerInfo GetUserInfo(int index) {
+      return userInfo_[index];
+    }
+    
     public override bool IsInitialized {
       get {
+        foreach (global::com.norbelio.ilovemt.proto.client.MtPlayerInfo element in UserInfoList) {
+          if (!element.IsInitialized) return false;
+        }
         return true;
       }
     }
@@ -31,6 +48,9 @@ namespace com.norbelio.ilovemt.proto.client {
     public override void WriteTo(pb::ICodedOutputStream output) {
       int size = SerializedSize;
       string[] field_names = _mtBindingDataFieldNames;
+      if (userInfo_.Count > 0) {
+        output.WriteMessageArray(1, field_names[0], userInfo_);
+      }
     }
     
     private int memoizedSerializedSize = -1;
@@ -40,6 +60,9 @@ namespace com.norbelio.ilovemt.proto.client {
         if (size != -1) return size;
         
         size = 0;
+        foreach (global::com.norbelio.ilovemt.proto.client.MtPlayerInfo element in UserInfoList) {
+          size += pb::CodedOutputStream.ComputeMessageSize(1, element);
+        }
         memoizedSerializedSize = size;
         return size;
       }
@@ -47,12 +70,17 @@ namespace com.norbelio.ilovemt.proto.client {
     
     public override int GetHashCode() {
       int hash = GetType().GetHashCode();
+      foreach(global::com.norbelio.ilovemt.proto.client.MtPlayerInfo i in userInfo_)
+        hash ^= i.GetHashCode();
       return hash;
     }
     
     public override bool Equals(object obj) {
       MtBindingData other = obj as MtBindingData;
       if (other == null) return false;
+      if(userInfo_.Count != other.userInfo_.Count) return false;
+      for(int ix=0; ix < userInfo_.Count; ix++)
+        if(!userInfo_[ix].Equals(other.userInfo_[ix])) return false;
       return true;
     }
     
@@ -87,6 +115,7 @@ namespace com.norbelio.ilovemt.proto.client {
       return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
     }
     private MtBindingData MakeReadOnly() {
+      userInfo_.MakeReadOnly();
       return this;
     }
     
@@ -171,6 +200,9 @@ namespace com.norbelio.ilovemt.proto.client {
       public override Builder MergeFrom(MtBindingData other) {
         if (other == global::com.norbelio.ilovemt.proto.client.MtBindingData.DefaultInstance) return this;
         PrepareBuilder();
+        if (other.userInfo_.Count != 0) {
+          result.userInfo_.Add(other.userInfo_);
+        }
         return this;
       }
       
@@ -203,12 +235,60 @@ namespace com.norbelio.ilovemt.proto.client {
               ParseUnknownField(input, extensionRegistry, tag, field_name);
               break;
             }
+            case 10: {
+              input.ReadMessageArray(tag, field_name, result.userInfo_, global::com.norbelio.ilovemt.proto.client.MtPlayerInfo.DefaultInstance, extensionRegistry);
+              break;
+            }
           }
         }
         
         return this;
       }
       
+      
+      public pbc::IPopsicleList<global::com.norbelio.ilovemt.proto.client.MtPlayerInfo> UserInfoList {
+        get { return PrepareBuilder().userInfo_; }
+      }
+      public int UserInfoCount {
+        get { return result.UserInfoCount; }
+      }
+      public global::com.norbelio.ilovemt.proto.client.MtPlayerInfo GetUserInfo(int index) {
+        return result.GetUserInfo(index);
+      }
+      public Builder SetUserInfo(int index, global::com.norbelio.ilovemt.proto.client.MtPlayerInfo value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.userInfo_[index] = value;
+        return this;
+      }
+      public Builder SetUserInfo(int index, global::com.norbelio.ilovemt.proto.client.MtPlayerInfo.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.userInfo_[index] = builderForValue.Build();
+        return this;
+      }
+      public Builder AddUserInfo(global::com.norbelio.ilovemt.proto.client.MtPlayerInfo value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.userInfo_.Add(value);
+        return this;
+      }
+      public Builder AddUserInfo(global::com.norbelio.ilovemt.proto.client.MtPlayerInfo.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.userInfo_.Add(builderForValue.Build());
+        return this;
+      }
+      public Builder AddRangeUserInfo(scg::IEnumerable<global::com.norbelio.ilovemt.proto.client.MtPlayerInfo> values) {
+        PrepareBuilder();
+        result.userInfo_.Add(values);
+        return this;
+      }
+      public Builder ClearUserInfo() {
+        PrepareBuilder();
+        result.userInfo_.Clear();
+        return this;
+      }
     }
   }
   
