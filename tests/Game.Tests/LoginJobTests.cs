@@ -52,6 +52,7 @@ public class LoginJobTests
 	public void TheChosenServerSetsTheAddressAndIsSaved()
 	{
 		AtServerList();
+		Assert.Equal(NManagerResource.Instance.ServerInfos[1].gameservername, Player.Find("itemPrefab(Clone)#2/nameLabel").GetComponent<UILabel>().text);
 		Pick(2);
 		Assert.Equal("127.0.0.1:1", NManagerNet.Instance.HostAndPort);
 		Assert.Contains("currentStatusLabel label \"Maintenance\"", Player.Run("screen"));
