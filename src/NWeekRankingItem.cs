@@ -1,9 +1,11 @@
 using UnityEngine;
+using System.Collections.Generic;
+using com.norbelio.ilovemt.proto.client;
 
 /// <summary>
 /// One weekly ranking row; each setter also turns its own widget on.
 /// </summary>
-public class NWeekRankingItem : MonoBehaviour
+public class NWeekRankingItem : NListTreeItemBase
 {
 
     public GameObject effectCirle;
@@ -20,6 +22,40 @@ public class NWeekRankingItem : MonoBehaviour
     private string resourceName;
     private string name;
     private int score;
+    private MtRankingsDetail detail;
+
+    /// <summary>
+    /// param is the row's MtRankingsDetail, agrs[0] its rank.
+    /// </summary>
+    public override void Refresh(object param, int index, ListTreeItemDelegate del, params object[] agrs)
+    {
+        base.Refresh(param, index, del, agrs);
+        detail = param as MtRankingsDetail;
+        SetRank((int)agrs[0]);
+        // An empty SocialId or BestAnimal leaves the icon or the hero hidden.
+        if (detail.SocialId != string.Empty)
+        {
+            SetFacebookID(detail.SocialId);
+        }
+        if (detail.BestAnimal != string.Empty)
+        {
+            SetPlayerHero(detail.BestAnimal);
+        }
+        SetPlayerName(detail.NickName);
+        SetPlayerScore(detail.WeekScore);
+    }
+
+    /// <summary>
+    /// Opens the profile overlay of the row; the player's own row opens it as self.
+    /// </summary>
+    void ButtonClickEvent()
+    {
+        Dictionary<string, object> dic = new Dictionary<string, object>();
+        dic.Add("UIProfile", detail);
+        dic.Add("UIProfileSelf", detail.PkUserId == NManagerRole.Instance.UserInfo.PkUserId);
+
+        NContainerLobby.Instance.RunView(EViewRunMode.EPRM_OverLayer, "UIProfile", dic);
+    }
 
     /// <summary>
     /// 设置排名

@@ -56,7 +56,9 @@ static class Scenes
         foreach (var l in new[] { "listGift", "listComplete", "listSprites" }) Engine.PrefabCounts["UIInviteFriend/" + l] = 3;
         Engine.PrefabScripts["UILevelStart/_treeView/itemPrefab"] = "NFriend";
         foreach (var l in new[] { "nItem_list", "gItem_list", "greatItem_list" }) Engine.PrefabScripts["UIMymaterial/" + l + "/itemPrefab"] = "UIMaterialItem";
+        Engine.PrefabScripts["UIRanking/listView/itemPrefab"] = "NWeekRankingItem";
         Engine.PrefabScripts["UILoginOperation/serverList/itemPrefab"] = "NServerListItem";
+        Engine.PrefabScripts["UIActorList/monsterListItemObj"] = "NMonsterListItem";
         foreach (var p in new[] { "Jewel", "HeroJewel", "PropJewel" }) Engine.PrefabScripts[p] = "NChessman";
         Engine.PrefabScripts["CheckerArea"] = "NChecker";
         Engine.PrefabScripts["EffectSprite"] = "tk2dSprite";

@@ -24,6 +24,14 @@ public class LobbyShopJobTests
 		Assert.Equal(ranks.Count, ((UIRanking)NContainerLobby.Instance.ViewByName("UIRanking")).listView.ListTreeItemsCount);
 		Assert.Equal(NManagerRole.Instance.NewMailNum.ToString(), Text("UIRanking/mailLabel"));
 		Assert.Equal(User.Rmb + " " + User.Gold, Text("labelDiamondLabel") + " " + Text("labelGoldLabel"));
+		// The player's own rank row opens the own profile, and that the boss list.
+		string row = "itemPrefab(Clone)#" + (ranks.FindIndex(r => r.PkUserId == User.PkUserId) + 1);
+		Assert.Equal(User.NickName, Text(row + "/playerName"));
+		Game.Run("press " + row + " ButtonClickEvent");
+		Assert.Equal("ID:" + User.PkUserId, Text("UIProfile/playerID"));
+		Game.Run("press UIProfile ButtonCallMonterList");
+		Assert.Equal(NManagerResource.Instance.MonsterList.Count, NContainerLobby.Instance.CurrentView().GetComponent<UIActorList>().listItems.Count);
+		Game.Run("press UIActorList ButtonClose", "press UIProfile ButtonOK");
 		Game.Run("press UIRanking ButtonOpenFriendManager");
 		Shows("UIFriendManage/friendListView/grid/itemPrefab(Clone)");
 		Game.Run("press UIFriendManage/friendListView/grid/itemPrefab(Clone) ButtonClickEvent");
