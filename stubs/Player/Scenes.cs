@@ -58,6 +58,7 @@ static class Scenes
         foreach (var l in new[] { "nItem_list", "gItem_list", "greatItem_list" }) Engine.PrefabScripts["UIMymaterial/" + l + "/itemPrefab"] = "UIMaterialItem";
         Engine.PrefabScripts["UIRanking/listView/itemPrefab"] = "NWeekRankingItem";
         Engine.PrefabScripts["UILoginOperation/serverList/itemPrefab"] = "NServerListItem";
+        Engine.PrefabScripts["UIShopDiamond/listView/itemPrefab"] = "NShopDiamondItem";
         Engine.PrefabScripts["UIActorList/monsterListItemObj"] = "NMonsterListItem";
         foreach (var p in new[] { "Jewel", "HeroJewel", "PropJewel" }) Engine.PrefabScripts[p] = "NChessman";
         Engine.PrefabScripts["CheckerArea"] = "NChecker";

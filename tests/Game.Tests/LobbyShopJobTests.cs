@@ -96,6 +96,8 @@ public class LobbyShopJobTests
 		Assert.True(Current("UIShopDiamond"));
 		Game.Run("press UIShopDiamond ButtonClosePanelDemandShop", "press UIPlayerInfo ButtonPanelDemandShop");
 		Shows("UIShopDiamond/listView/grid/itemPrefab(Clone)");
+		string product = "UIShopDiamond/listView/grid/itemPrefab(Clone)/";
+		Assert.Contains(NManagerResource.Instance.MapProductInfos.Values, p => p.point.ToString() == Text(product + "count") && p.price == Text(product + "Price"));
 		Game.Run("press UIShopDiamond/listView/grid/itemPrefab(Clone) ButtonMessage");
 		Settle();
 		Assert.Equal("UIWait", NContainerLobby.Instance.CurrentView().name);
