@@ -24,6 +24,14 @@ public class LobbyShopJobTests
 		Assert.Equal(ranks.Count, ((UIRanking)NContainerLobby.Instance.ViewByName("UIRanking")).listView.ListTreeItemsCount);
 		Assert.Equal(NManagerRole.Instance.NewMailNum.ToString(), Text("UIRanking/mailLabel"));
 		Assert.Equal(User.Rmb + " " + User.Gold, Text("labelDiamondLabel") + " " + Text("labelGoldLabel"));
+		// The player's own rank row opens the own profile, and that the boss list.
+		string row = "itemPrefab(Clone)#" + (ranks.FindIndex(r => r.PkUserId == User.PkUserId) + 1);
+		Assert.Equal(User.NickName, Text(row + "/playerName"));
+		Game.Run("press " + row + " ButtonClickEvent");
+		Assert.Equal("ID:" + User.PkUserId, Text("UIProfile/playerID"));
+		Game.Run("press UIProfile ButtonCallMonterList");
+		Assert.Equal(NManagerResource.Instance.MonsterList.Count, NContainerLobby.Instance.CurrentView().GetComponent<UIActorList>().listItems.Count);
+		Game.Run("press UIActorList ButtonClose", "press UIProfile ButtonOK");
 		Game.Run("press UIRanking ButtonOpenFriendManager");
 		Shows("UIFriendManage/friendListView/grid/itemPrefab(Clone)");
 		Game.Run("press UIFriendManage/friendListView/grid/itemPrefab(Clone) ButtonClickEvent");
@@ -88,6 +96,8 @@ public class LobbyShopJobTests
 		Assert.True(Current("UIShopDiamond"));
 		Game.Run("press UIShopDiamond ButtonClosePanelDemandShop", "press UIPlayerInfo ButtonPanelDemandShop");
 		Shows("UIShopDiamond/listView/grid/itemPrefab(Clone)");
+		string product = "UIShopDiamond/listView/grid/itemPrefab(Clone)/";
+		Assert.Contains(NManagerResource.Instance.MapProductInfos.Values, p => p.point.ToString() == Text(product + "count") && p.price == Text(product + "Price"));
 		Game.Run("press UIShopDiamond/listView/grid/itemPrefab(Clone) ButtonMessage");
 		// The device's store answers the purchase unpaid.
 		Game.WaitFor(() => Current("UIInfo"));
