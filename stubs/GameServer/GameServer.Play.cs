@@ -99,6 +99,8 @@ public sealed partial class GameServer
     private MtGameReadyResponse GameReady(MtGameReadyRequest request)
     {
         Power();
+        // Endless mode: a friend, picked at random, comes to help.
+        if (request.GameMode == GameMode.GM_INFINITE && _friends.Count > 0) request = request.ToBuilder().SetPkUserId(_friends[_random.Next(_friends.Count)].PkPlayerId).Build();
         PveInfo level = request.GameMode == GameMode.GM_PLAYBYLEVEL ? Level(request.LevelId) : null;
         int hearts = level != null ? level.NeedHeart : 5;
         if (level != null && _pve[level.Id].PlayCount >= level.MaxCount) throw new Refusal(MtMessageCode.UnknowError);

@@ -60,13 +60,14 @@ public sealed partial class GameServer
                 case "other": _others.Add(Load(body, Friend.CreateBuilder()).Build()); break;
                 case "request": _others.Add(Load(body, Friend.CreateBuilder()).Build()); _asking.Add(_others.Last().PkPlayerId); break;
                 case "checkin": _checkin.Add(Load(body, RegisterAward.CreateBuilder())); break;
+                case "pve": PveItem.Builder item = Load(body, PveItem.CreateBuilder()); _pve[item.Id] = item; break;
             }
         }
         _nextId = _cards.Max(c => c.Id);
         _team = new int[_slots.Count + 1];
         int slot = 0;
         foreach (PlayerCard.Builder c in _cards) if (c.IsEquip == 1) _team[slot++] = c.Id;
-        foreach (PveInfo level in _config.PveInfoList) _pve[level.Id] = PveItem.CreateBuilder().SetId(level.Id);
+        foreach (PveInfo level in _config.PveInfoList) if (!_pve.ContainsKey(level.Id)) _pve[level.Id] = PveItem.CreateBuilder().SetId(level.Id);
     }
 
     private static B Load<B>(string text, B builder) where B : IBuilderLite

@@ -3,7 +3,7 @@ using com.norbelio.ilovemt.proto.client;
 using UnityEngine;
 using Xunit;
 
-// Jobs 30-32, 38, 39, 41 (shared/JOBS.md): the level map, a level's card, its start and its end.
+// Jobs 30-33, 38-42 (shared/JOBS.md): the level map, a level's card, its start and its end; the endless game.
 public class LevelJobTests
 {
 	static int Hearts { get { return NManagerRole.Instance.Heart.Heart; } }
@@ -67,7 +67,7 @@ public class LevelJobTests
 		Game.WaitFor(() => NLevel.Instance.gameState > GameState.GST_TIMEUP, 10);
 		if (NLevel.Instance.gameState == GameState.GST_GAMEENDBUY) Game.Run("press UITimeOutProp");
 		if (NLevel.Instance.gameState == GameState.GST_GAMEENDBUY) NLevel.Instance.ChangeState(GameState.GST_BONUSSTATE);
-		Game.WaitFor(() => Player.Find("UIClearing") != null || Player.Find("UISpoils") != null, 60);
+		Game.WaitFor(() => Player.Find("UIClearing") != null || Player.Find("UISpoils") != null || Player.Find("UIRefreshScore") != null, 60);
 		if (Player.Find("UISpoils") != null) Game.Run("press UISpoils", "wait 1");
 		Game.Run("wait 3");
 	}
@@ -80,9 +80,10 @@ public class LevelJobTests
 		Assert.Equal(5 - NManagerRole.Instance.PveItemById(1).PlayCount, info._levelUpInfo._labelLeftCount.Number);
 		Assert.True(info._buttonGo.isEnabled);
 		Game.Run("press UILevelInfo");
-		info = OpenLevel(5);
+		// Level 4 waits for level 3 (level 5 is cleared in the seed), and for player level 2.
+		info = OpenLevel(4);
 		Assert.False(info._buttonGo.isEnabled);
-		Assert.Equal(NLanguageManager.TextByKeyAndValue(334, 3), info._buttonGo.label.text);
+		Assert.Equal(User.Level < 2 ? NLanguageManager.TextByKeyAndValue(334, 2) : NLanguageManager.TextByKeyAndValue(328), info._buttonGo.label.text);
 	}
 
 	static void Buy()
@@ -161,5 +162,48 @@ public class LevelJobTests
 		Game.Run("press UILevelInfo ButtonGo");
 		Wait("UILevelStart");
 		Assert.Contains(((MtPveFriendResponse)NContainerLobby.Instance.CurrentViewData("LevelStartData")).FriendItemList, f => f.Name == "Mira" && f.IsFriend);
+	}
+
+	// The ranking screen's endless entry (open: level 5 is cleared in the seed; the in-game tutorial is done before it).
+	// A friend is called to help; the result chain: the new high score (its share fails: the device never shares), the
+	// server's score, 5 diamonds for each monster met the first time, the friends passed, the lobby.
+	[Fact]
+	public void EndlessGameFromTheRankingGivesAHighScoreNewMonsterDiamondsAndPassesFriends()
+	{
+		Game.GuestLogin();
+		NTeachManager.Teached(ETeachType.ETT_InGame, true);
+		int hearts = Hearts, high = User.HighScore, met = User.LastMonsterSeq;
+		Game.Run("press UIRanking/_pvpAdapter/openObject ButtonStartPvp");
+		Wait("UICallHelp");
+		Assert.Equal(GameMode.GM_INFINITE, NLevel.Instance.gameMode);
+		Assert.Equal(hearts - 5, Hearts);
+		Game.Run("wait 3", "press UICallHelp ButtonOK", "wait 1", "press UIPushProp ButtonCancelUseProp");
+		Game.WaitFor(() => NLevel.Instance.gameState == GameState.GST_GAME, 20);
+		Finish(true);
+		string best = Text("UIRefreshScore/scoreLabel");
+		Assert.True(int.Parse(best) > high);
+		Game.Run("press NContainerGame ButtonRefreshScoreShare", "wait 0.2");
+		Assert.Equal(NLanguageManager.TextByKeyAndValue(67), Text("UIInfo/_contentLabel"));
+		Game.Run("press UIInfo ButtonClose", "press UIRefreshScore ButtonRefreshScoreOK");
+		Wait("UIActorInfo");
+		Game.Run("wait 1");
+		Assert.Equal(best, Text("UIClearing/allScore/label"));
+		for (int i = met; i < NLevel.Instance.NowMonsterIndex; i++)
+		{
+			int diamonds = User.Rmb;
+			Assert.Equal("UIActorInfo", NContainerGame.Instance.CurrentView().name);
+			Game.Run("press UIActorInfo ButtonClose", "wait 1");
+			Assert.Equal(diamonds + 5, User.Rmb);
+		}
+		Assert.Equal("UIClearing", NContainerGame.Instance.CurrentView().name);
+		Game.Run("press UIClearing ButtonClose");
+		Game.WaitFor(() => Player.Find("UIRankUP") != null || Player.Find("UILevelUp") != null);
+		if (Player.Find("UILevelUp") != null) Game.Run("press UILevelUp ButtonOk", "wait 1");
+		UIRankUp rankUp = NContainerExpression.Instance.CurrentView().GetComponent<UIRankUp>();
+		Assert.Contains(NManagerRole.Instance.RankList, r => r.NickName == rankUp.otherInfo.name.GetComponent<UILabel>().text && r.WeekScore < User.WeekScore);
+		Game.Run("press UIRankUP ButtonClose");
+		Game.WaitFor(() => Player.Find("UIPlayerInfo") != null);
+		Assert.Equal(best, User.HighScore.ToString());
+		Assert.NotNull(Player.Find("UIRanking"));
 	}
 }
