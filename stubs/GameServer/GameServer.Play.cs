@@ -177,6 +177,8 @@ public sealed partial class GameServer
         int stones = Math.Max(0, request.LastMonsterSeq - _user.LastMonsterSeq);
         _user.Gold += gold;
         _user.AnimalStone += stones;
+        // The client shows these as 5 diamonds a new monster (UIActorInfo) and then takes the player's data from this reply.
+        _user.Rmb += 5 * stones;
         _user.HighScore = Math.Max(_user.HighScore, request.Score + bonus);
         _user.WeekScore = Math.Max(_user.WeekScore, request.Score + bonus);
         _user.LastMonsterSeq = Math.Max(_user.LastMonsterSeq, request.LastMonsterSeq);

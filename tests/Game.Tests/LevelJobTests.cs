@@ -172,7 +172,7 @@ public class LevelJobTests
 	{
 		Game.GuestLogin();
 		NTeachManager.Teached(ETeachType.ETT_InGame, true);
-		int hearts = Hearts, high = User.HighScore, met = User.LastMonsterSeq;
+		int hearts = Hearts, high = User.HighScore, met = User.LastMonsterSeq, level = User.Level;
 		Game.Run("press UIRanking/_pvpAdapter/openObject ButtonStartPvp");
 		Wait("UICallHelp");
 		Assert.Equal(GameMode.GM_INFINITE, NLevel.Instance.gameMode);
@@ -196,6 +196,7 @@ public class LevelJobTests
 			Assert.Equal(diamonds + 5, User.Rmb);
 		}
 		Assert.Equal("UIClearing", NContainerGame.Instance.CurrentView().name);
+		int rewarded = User.Rmb;
 		Game.Run("press UIClearing ButtonClose");
 		Game.WaitFor(() => Player.Find("UIRankUP") != null || Player.Find("UILevelUp") != null);
 		if (Player.Find("UILevelUp") != null) Game.Run("press UILevelUp ButtonOk", "wait 1");
@@ -204,6 +205,9 @@ public class LevelJobTests
 		Game.Run("press UIRankUP ButtonClose");
 		Game.WaitFor(() => Player.Find("UIPlayerInfo") != null);
 		Assert.Equal(best, User.HighScore.ToString());
+		// The diamonds stay (the server's data has them), with those of the levels reached.
+		for (int l = level + 1; l <= User.Level; l++) rewarded += NManagerResource.Instance.SysRankByLevel(l).Rmb;
+		Assert.Equal(rewarded, User.Rmb);
 		Assert.NotNull(Player.Find("UIRanking"));
 	}
 }
