@@ -99,6 +99,8 @@ public sealed partial class GameServer
     private MtGameReadyResponse GameReady(MtGameReadyRequest request)
     {
         Power();
+        // Endless mode: a friend, picked at random, comes to help.
+        if (request.GameMode == GameMode.GM_INFINITE && _friends.Count > 0) request = request.ToBuilder().SetPkUserId(_friends[_random.Next(_friends.Count)].PkPlayerId).Build();
         PveInfo level = request.GameMode == GameMode.GM_PLAYBYLEVEL ? Level(request.LevelId) : null;
         int hearts = level != null ? level.NeedHeart : 5;
         if (level != null && _pve[level.Id].PlayCount >= level.MaxCount) throw new Refusal(MtMessageCode.UnknowError);
@@ -175,6 +177,8 @@ public sealed partial class GameServer
         int stones = Math.Max(0, request.LastMonsterSeq - _user.LastMonsterSeq);
         _user.Gold += gold;
         _user.AnimalStone += stones;
+        // The client shows these as 5 diamonds a new monster (UIActorInfo) and then takes the player's data from this reply.
+        _user.Rmb += 5 * stones;
         _user.HighScore = Math.Max(_user.HighScore, request.Score + bonus);
         _user.WeekScore = Math.Max(_user.WeekScore, request.Score + bonus);
         _user.LastMonsterSeq = Math.Max(_user.LastMonsterSeq, request.LastMonsterSeq);
