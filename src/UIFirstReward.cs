@@ -4,7 +4,7 @@ public class UIFirstReward : NViewBase
 {
 	public UITexture texBg;
 	
-	void OpenPanel()
+	public override void OpenPanel()
 	{
 		// The background is loaded from Resources each time the panel opens.
 		texBg.mainTexture = Resources.Load("Texture/NoAtlas/chongzhi") as Texture;

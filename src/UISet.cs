@@ -63,6 +63,10 @@ public class UISet : NViewBase {
 		NContainerLobby.Instance.RunView(EViewRunMode.EPRM_OverLayer, "UIChangeCode");
 	}
 	
+	private void ButtonLanguage () {
+		NContainerLobby.Instance.RunView(EViewRunMode.EPRM_OverLayer, "UILanguage");
+	}
+	
 	private void ButtonCallMonterList () {
 		NContainerLobby.Instance.RunView(EViewRunMode.EPRM_OverLayer, "UISkillDescribe");
 	}

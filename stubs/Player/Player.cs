@@ -85,8 +85,8 @@ public static class Player
                     var button = Has<UIImageButton>(go);
                     if (button != null && !button.isEnabled) return a[1] + " is disabled: nothing happens\n";
                     var views = NViewContainerBase.Instance;
-                    // A view of art alone (no script): its close button goes back.
-                    if (a.Length == 2 && go.GetComponent<MonoBehaviour>() == null && views != null && views.CurrentView() == go) views.RunView(EViewRunMode.EPRM_Back);
+                    // A view whose script has no OnClick (or of art alone): its prefab's close button goes back.
+                    if (a.Length == 2 && !Answers(go, "OnClick") && views != null && views.CurrentView() == go) views.RunView(EViewRunMode.EPRM_Back);
                     else if (a.Length > 2) Receiver(go, a[2]).SendMessage(a[2], go); else go.SendMessage("OnClick");
                     return "";
             }
@@ -151,10 +151,12 @@ public static class Player
     static GameObject Receiver(GameObject go, string method)
     {
         for (var t = go.transform; t != null; t = t.parent)
-            if (t.GetComponents<MonoBehaviour>().Any(m => m.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Any(x => x.Name == method)))
-                return t.gameObject;
+            if (Answers(t.gameObject, method)) return t.gameObject;
         return go;
     }
+
+    static bool Answers(GameObject go, string method) =>
+        go.GetComponents<MonoBehaviour>().Any(m => m.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Any(x => x.Name == method));
 
     // A part the object has (asking the engine would give a placeholder the part).
     static T Has<T>(GameObject go) => go.GetComponents<T>().FirstOrDefault();

@@ -55,6 +55,14 @@ static class Scenes
         // The three invite gift boxes (at 1, 3 and 10 invites), their opened markers and gift animals.
         foreach (var l in new[] { "listGift", "listComplete", "listSprites" }) Engine.PrefabCounts["UIInviteFriend/" + l] = 3;
         Engine.PrefabScripts["UILevelStart/_treeView/itemPrefab"] = "NFriend";
+        // The guide that closes a draw's, a strengthening's and an advance's result: the last step of its tutorial.
+        foreach (var (view, teach, text) in new[] { ("UIGetCard", ETeachType.ETT_Hero, 2008), ("UIActorLevelUp", ETeachType.ETT_OneKey, 2009), ("UIAdvanceSuccess", ETeachType.ETT_EvolveHero, 2010) })
+        {
+            Engine.PrefabValues[view + "/listIntroduces0/teachType"] = teach;
+            Engine.PrefabValues[view + "/listIntroduces0/teachIndex"] = 2;
+            Engine.PrefabValues[view + "/listIntroduces0/textKey"] = text;
+            Engine.PrefabValues[view + "/listIntroduces0/isLastStep"] = true;
+        }
         foreach (var l in new[] { "nItem_list", "gItem_list", "greatItem_list" }) Engine.PrefabScripts["UIMymaterial/" + l + "/itemPrefab"] = "UIMaterialItem";
         foreach (var p in new[] { "Jewel", "HeroJewel", "PropJewel" }) Engine.PrefabScripts[p] = "NChessman";
         Engine.PrefabScripts["CheckerArea"] = "NChecker";

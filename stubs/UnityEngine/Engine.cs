@@ -9,6 +9,7 @@
 //   Engine.Part(type, blank): whether a placeholder object gets that component when the code asks for it.
 //   Engine.PrefabScripts: prefab name -> the script it carries, where the names differ; a prefab field's path in its prefab
 //     (view/list/itemPrefab) -> the script of the prefab it holds (a list's rows). Engine.PrefabCounts: a list's path -> its length.
+//   Engine.HiddenParts: parts a prefab keeps hidden; Engine.PrefabValues: view/part/field -> the value the prefab gives it.
 //   Input.SetTouches/SetMouse/PressKey, Application.persistentDataPath, Resources.Root, Screen.width/height: set by the host.
 using System;
 using System.Collections;
@@ -26,6 +27,8 @@ namespace UnityEngine
         public static readonly Dictionary<string, int> PrefabCounts = new Dictionary<string, int>();
         // A prefab field's path in its prefab (view/part) that the prefab keeps hidden until the code shows it (set by the host).
         public static readonly HashSet<string> HiddenParts = new HashSet<string>();
+        // A value a prefab's part holds (view/part/field -> value; set by the host).
+        public static readonly Dictionary<string, object> PrefabValues = new Dictionary<string, object>();
 
         internal static readonly List<GameObject> objects = new List<GameObject>();
         internal static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
@@ -221,6 +224,7 @@ namespace UnityEngine
                 var t = f.FieldType;
                 var e = t.IsArray ? t.GetElementType() : t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>) ? t.GetGenericArguments()[0] : null;
                 var k = e ?? t;
+                if (PrefabValues.TryGetValue(Path(go) + "/" + f.Name, out var set)) { f.SetValue(c, set); continue; }
                 var v = f.GetValue(c);
                 bool plain = depth > 0 && k.IsClass && !typeof(Object).IsAssignableFrom(k) && k.IsDefined(typeof(SerializableAttribute), false) && k.Namespace == null && k.GetConstructor(Type.EmptyTypes) != null;
                 if (plain && e == null && v != null) { FillFields(v, script, go, depth - 1); continue; }
