@@ -88,8 +88,8 @@ public class BagJobTests
 		Bag("press UIActorBag ButtonFusionMonster");
 		Until("UIActorEvolutionSelect", "press UIActorEvolution ButtonFusionSlot");
 		var fusion = View<UIActorEvolution>("UIActorEvolution");
-		bool teach = NTeachManager.IsTeach(ETeachType.ETT_OneKey);
-		NTeachManager.Teached(ETeachType.ETT_OneKey, true);
+		// A new player's one-key tutorial: the level-up's guide closes the level-up.
+		NTeachManager.Teached(ETeachType.ETT_OneKey, false);
 		int exp = Cards("UIActorEvolutionSelect")[0].card.Exp, gold = Me.Gold;
 		Run(Tap("UIActorEvolutionSelect", 0), "press UIActorEvolution ButtonFusionAdd", Tap("UIActorEvolutionAdd", 0), "press UIActorEvolutionAdd ButtonOk");
 		int cost = fusion.cost, fed = fusion.cardAllExp;
@@ -99,19 +99,23 @@ public class BagJobTests
 		NManagerRole.SetGold(gold);
 		Run("press UIInfo ButtonClose", "press UIActorEvolution ButtonFusionAnimal");
 		Game.WaitFor(() => Me.Gold == gold - cost && fusion.GetMainCardExp() == exp + fed);
-		Game.WaitFor(() => !fusion.is_start && C.CurrentView() == fusion.gameObject, 60);
+		Game.WaitFor(() => Player.Find("UIIntroduce") != null, 60);
+		Assert.Equal(NLanguageManager.TextByKeyAndValue(2009), View<UIIntroduce>("UIIntroduce")._textLabel.text);
+		Game.Run("press UIIntroduce");
+		Game.WaitFor(() => !fusion.is_start && C.CurrentView() == fusion.gameObject && !NTeachManager.IsTeach(ETeachType.ETT_OneKey));
 		Run("press UIActorEvolution ButtonFastFusionAdd");
 		Assert.NotEmpty(fusion.animalID);
 		gold = Me.Gold - fusion.cost;
 		Run("press UIActorEvolution ButtonFusionAnimal");
 		Game.WaitFor(() => Me.Gold == gold);
-		NTeachManager.Teached(ETeachType.ETT_OneKey, !teach);
 	}
 
 	[Fact]
 	public void AdvanceNeedsEveryMaterial()
 	{
 		Bag("press UIActorBag ButtonAdvance");
+		// A new player's advance tutorial: the advance's guide closes its result.
+		NTeachManager.Teached(ETeachType.ETT_EvolveHero, false);
 		string select = "press UIHeroAdvance ButtonSelectCard", pick = "press UIHeroCardSelect/selectMonsterView/heroCardItemList";
 		Until("UIHeroCardSelect", select);
 		var list = View<UIHeroCardSelcet>("UIHeroCardSelect").selectMonsterView.listCardDatas;
@@ -123,6 +127,10 @@ public class BagJobTests
 		var before = new[] { Me.Gold - card.AdvanceCostGold, Me.AnimalStone - card.AdvanceAnimalStoneCost, NManagerRole.Instance.MaterialCount(item) - 1 };
 		Until("UIAdvanceSuccess", pick + list.FindIndex(d => d.advanceState == 0) + " ButtonAdvanceEvent", "press UIHeroAdvance ButtonAdvanceClick");
 		Assert.Equal(before, new[] { Me.Gold, Me.AnimalStone, NManagerRole.Instance.MaterialCount(item) });
+		Game.WaitFor(() => Player.Find("UIIntroduce") != null);
+		Assert.Equal(NLanguageManager.TextByKeyAndValue(2010), View<UIIntroduce>("UIIntroduce")._textLabel.text);
+		Game.Run("press UIIntroduce");
+		Assert.True(C.CurrentView().name == "UIHeroAdvance" && !NTeachManager.IsTeach(ETeachType.ETT_EvolveHero));
 	}
 
 	[Fact]

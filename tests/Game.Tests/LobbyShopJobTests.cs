@@ -84,6 +84,7 @@ public class LobbyShopJobTests
 		int rmb = User.Rmb;
 		Game.Run("press UIRanking ButtonOpenFirstReward");
 		Shows("UIFirstReward");
+		Assert.Equal("chongzhi", ((UIFirstReward)NContainerLobby.Instance.ViewByName("UIFirstReward")).texBg.mainTexture.name);
 		Game.Run("press UIFirstReward ButtonEvent");
 		Assert.True(Current("UIShopDiamond"));
 		Game.Run("press UIShopDiamond ButtonClosePanelDemandShop", "press UIPlayerInfo ButtonPanelDemandShop");
@@ -102,7 +103,8 @@ public class LobbyShopJobTests
 	public void ALotteryDrawBringsACardIsRefusedWithoutPointsAndTheCatalogueShowsACard()
 	{
 		Game.GuestLogin();
-		NTeachManager.ClearForceTeach();
+		// A new player's hero tutorial: the drawn card's guide closes the draw.
+		NTeachManager.Teached(ETeachType.ETT_Hero, false);
 		Game.Run("press UIRanking ButtonPanelMonsterShop");
 		Shows("UIActorLottery");
 		int rmb = User.Rmb, points = int.Parse(Text("UIActorLottery/friendPoint"));
@@ -110,7 +112,10 @@ public class LobbyShopJobTests
 		Shows("UIGetCard");
 		Assert.Single((List<string>)NContainerLobby.Instance.CurrentViewData("TakeCardNames"));
 		Assert.Contains(rmb - User.Rmb, new[] { 0, 30 });
-		Game.WaitFor(() => Current("UIActorLottery"));
+		Shows("UIIntroduce");
+		Assert.Equal(Say(2008), Text("UIIntroduce/_textLabel"));
+		Game.Run("press UIIntroduce");
+		Assert.True(Current("UIActorLottery") && !NTeachManager.IsTeach(ETeachType.ETT_Hero));
 		Game.Run("press UIActorLottery ButtonTenTime_FriendPoint");
 		Assert.Equal(Say(31), Text("UIInfo/_contentLabel"));
 		Game.Run("press UIInfo ButtonOk", "press UIActorLottery ButtonOneTime_friendPoint");

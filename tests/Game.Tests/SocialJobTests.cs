@@ -148,8 +148,7 @@ public class SocialJobTests
 		{
 			foreach (string lang in new[] { "hk", "en" })
 			{
-				// Nothing in the game's code opens UILanguage: its button is not in src.
-				NContainerLobby.Instance.RunView(EViewRunMode.EPRM_OverLayer, "UILanguage");
+				Game.Run("press UIRanking ButtonGameSet", "press UISet ButtonLanguage");
 				NContainerLobby old = NContainerLobby.Instance;
 				Game.Run("press item(Clone)#" + (lang == "hk" ? 1 : 2) + "/flag ButtonLanguage");
 				Game.WaitFor(() => NContainerLobby.Instance != old && Player.Find("UIPlayerInfo") != null);
