@@ -164,14 +164,48 @@ public class LevelJobTests
 		Assert.Contains(((MtPveFriendResponse)NContainerLobby.Instance.CurrentViewData("LevelStartData")).FriendItemList, f => f.Name == "Mira" && f.IsFriend);
 	}
 
-	// The ranking screen's endless entry (open: level 5 is cleared in the seed; the in-game tutorial is done before it).
+	// A new player's level 1 as the forced tutorial leads (another test may have done it): its card, Go, each guide's tap
+	// and each guided chain where the guide points; then played to its end, its result chain closed back to the lobby.
+	static void Tutorial()
+	{
+		if (!NTeachManager.IsTeach(ETeachType.ETT_InGame)) return;
+		Game.Run("press cardItem(Clone)", "wait 1", "press UILevelInfo ButtonGo");
+		Wait("UIIntroduce");
+		Camera camera = NLevel.Instance.gameCamera.GetComponent<Camera>();
+		System.Action<Vector2[]> guided = cells =>
+		{
+			string phase = "began";
+			for (int i = 0; i < cells.Length; i++, phase = "moved")
+			{
+				Vector3 p = camera.WorldToScreenPoint(NLevel.Instance.listAreaGroups[(int)cells[i].x][(int)cells[i].y].transform.position);
+				Game.Run(string.Format("touch {0:0} {1:0} {2}", p.x, p.y, phase), "wait 0.1", i < cells.Length - 1 ? "" : string.Format("touch {0:0} {1:0} ended", p.x, p.y));
+			}
+			Game.Run("wait 2");
+		};
+		Game.Run("press UIIntroduce", "wait 1");
+		guided(InGameGuide.guidstep1_index);
+		guided(InGameGuide.guidstep2_index);
+		guided(InGameGuide.guidstep3_index);
+		Game.Run("press UIIntroduce", "wait 1");
+		guided(InGameGuide.guidstep4_index);
+		guided(InGameGuide.guidstep5_index);
+		Game.Run("press UIIntroduce");
+		Game.WaitFor(() => NLevel.Instance.gameState == GameState.GST_GAME, 20);
+		Finish(true);
+		Game.Run("press UIClearing ButtonClose");
+		Game.WaitFor(() => Player.Find("UIPlayerInfo") != null || Player.Find("UILevelUp") != null, 20);
+		if (Player.Find("UILevelUp") != null) Game.Run("press UILevelUp ButtonOk");
+		Game.WaitFor(() => Player.Find("UIPlayerInfo") != null);
+	}
+
+	// The ranking screen's endless entry (open: level 5 is cleared in the seed; a new player's level-1 tutorial is played before it).
 	// A friend is called to help; the result chain: the new high score (its share fails: the device never shares), the
 	// server's score, 5 diamonds for each monster met the first time, the friends passed, the lobby.
 	[Fact]
 	public void EndlessGameFromTheRankingGivesAHighScoreNewMonsterDiamondsAndPassesFriends()
 	{
 		Game.GuestLogin();
-		NTeachManager.Teached(ETeachType.ETT_InGame, true);
+		Tutorial();
 		int hearts = Hearts, high = User.HighScore, met = User.LastMonsterSeq, level = User.Level;
 		Game.Run("press UIRanking/_pvpAdapter/openObject ButtonStartPvp");
 		Wait("UICallHelp");
