@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using com.norbelio.ilovemt.proto.client;
 using UnityEngine;
 using Xunit;
@@ -171,17 +172,8 @@ public class LevelJobTests
 		if (!NTeachManager.IsTeach(ETeachType.ETT_InGame)) return;
 		Game.Run("press cardItem(Clone)", "wait 1", "press UILevelInfo ButtonGo");
 		Wait("UIIntroduce");
-		Camera camera = NLevel.Instance.gameCamera.GetComponent<Camera>();
-		System.Action<Vector2[]> guided = cells =>
-		{
-			string phase = "began";
-			for (int i = 0; i < cells.Length; i++, phase = "moved")
-			{
-				Vector3 p = camera.WorldToScreenPoint(NLevel.Instance.listAreaGroups[(int)cells[i].x][(int)cells[i].y].transform.position);
-				Game.Run(string.Format("touch {0:0} {1:0} {2}", p.x, p.y, phase), "wait 0.1", i < cells.Length - 1 ? "" : string.Format("touch {0:0} {1:0} ended", p.x, p.y));
-			}
-			Game.Run("wait 2");
-		};
+		// Each guided chain, dragged as the level's drags are.
+		System.Action<Vector2[]> guided = cells => PlayJobTests.Drag(cells.SelectMany(c => new[] { (int)c.x, (int)c.y }).ToArray());
 		Game.Run("press UIIntroduce", "wait 1");
 		guided(InGameGuide.guidstep1_index);
 		guided(InGameGuide.guidstep2_index);

@@ -20,7 +20,7 @@ public class PlayJobTests
 	}
 
 	// A drag through cells (column, row) at the Player's screen points of them, let go on the last.
-	static void Drag(params int[] cells)
+	internal static void Drag(params int[] cells)
 	{
 		Camera camera = Level.gameCamera.GetComponent<Camera>();
 		List<string> commands = new List<string>();
