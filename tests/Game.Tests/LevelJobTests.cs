@@ -41,7 +41,8 @@ public class LevelJobTests
 		return dx == 0 && (dy == 1 || dy == -1) || (dx == 1 || dx == -1) && (dy == 0 || dy == off);
 	}
 
-	// A finger through a chain that the game's hint finds.
+	// A finger through a chain that the game's hint finds; where the board holds none (the game does not reshuffle), a tap
+	// on a special piece.
 	static void Link()
 	{
 		NLevel level = NLevel.Instance;
@@ -53,12 +54,22 @@ public class LevelJobTests
 			for (NChecker next; (next = group.Find(c => !walk.Contains(c) && Near(walk[walk.Count - 1], c))) != null; ) walk.Add(next);
 			if (walk.Count > path.Count) path = walk;
 		}
+		NChecker prop = level.propAreaGroups.Find(c => c.jewelType < ChessmanType.CT_HEROSKILL);
+		if (path.Count == 0 && prop != null) path.Add(prop);
 		foreach (NChecker c in path)
 		{
 			Vector3 p = level.gameCamera.GetComponent<Camera>().WorldToScreenPoint(c.transform.position);
 			Game.Run("touch " + (int)p.x + " " + (int)p.y + (c == path[0] ? " began" : " moved"), "wait 0.05");
 		}
 		Game.Run("touch 0 0 ended", "wait 0.5");
+	}
+
+	// Back in the lobby from a level's result, past the level-up that its experience may bring.
+	static void Lobby()
+	{
+		Game.WaitFor(() => Player.Find("UIPlayerInfo") != null || Player.Find("UILevelUp") != null, 20);
+		if (Player.Find("UILevelUp") != null) Game.Run("press UILevelUp ButtonOk");
+		Game.WaitFor(() => Player.Find("UIPlayerInfo") != null);
 	}
 
 	// Plays (or not) till time is up, takes no extra time (InvokeTimesUp's other branch), waits for the result.
@@ -129,7 +140,7 @@ public class LevelJobTests
 	public void LostLevelGivesExpNotSharedThenLobby()
 	{
 		OpenLevel(1);
-		int exp = User.Exp, stars = NManagerRole.Instance.PveItemById(1).StarCount, hearts = Hearts;
+		int exp = User.Exp, stars = NManagerRole.Instance.PveItemById(1).StarCount, hearts = Hearts, level = User.Level;
 		Start(20002);
 		Finish(false);
 		Assert.Equal("10", Text("UIClearing/exp/label"));
@@ -137,9 +148,11 @@ public class LevelJobTests
 		Game.Run("press NContainerGame ButtonRefreshScoreShare", "wait 0.2");
 		Assert.Equal(NLanguageManager.TextByKeyAndValue(67), Text("UIInfo/_contentLabel"));
 		Game.Run("press UIInfo ButtonClose", "press UIClearing ButtonClose");
-		Game.WaitFor(() => Player.Find("UIPlayerInfo") != null);
+		Lobby();
 		Assert.Equal(exp + 10, User.Exp);
 		Assert.Equal(stars, NManagerRole.Instance.PveItemById(1).StarCount);
+		// With the hearts of a level reached, if those 10 reached one.
+		for (int l = level + 1; l <= User.Level; l++) hearts += NManagerResource.Instance.SysRankByLevel(l).Heart;
 		Assert.Equal(hearts - 5, Hearts);
 	}
 
@@ -185,9 +198,7 @@ public class LevelJobTests
 		Game.WaitFor(() => NLevel.Instance.gameState == GameState.GST_GAME, 20);
 		Finish(true);
 		Game.Run("press UIClearing ButtonClose");
-		Game.WaitFor(() => Player.Find("UIPlayerInfo") != null || Player.Find("UILevelUp") != null, 20);
-		if (Player.Find("UILevelUp") != null) Game.Run("press UILevelUp ButtonOk");
-		Game.WaitFor(() => Player.Find("UIPlayerInfo") != null);
+		Lobby();
 	}
 
 	// The ranking screen's endless entry (open: level 5 is cleared in the seed; a new player's level-1 tutorial is played before it).
