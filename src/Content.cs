@@ -30,18 +30,18 @@ public class Content : MonoBehaviour {
 		// page (i = 2) moves by 1280.
 		for(int i = 0 ; i < pageList.Count ; i++){
 			GameObject page = pageList[i];
-			page.transform.localPosition = new Vector3(page.transform.position.x + pageLength * i
-			                                    ,page.transform.position.y
-			                                    ,page.transform.position.z);
+			page.transform.localPosition = new Vector3(page.transform.localPosition.x + pageLength * i
+			                                    ,page.transform.localPosition.y
+			                                    ,page.transform.localPosition.z);
 		}
 	}
 
 	void SetVertical(){
 		for(int i = 0 ; i < pageList.Count ; i++){
 			GameObject page = pageList[i];
-			page.transform.localPosition = new Vector3(page.transform.position.x 
-			                                    ,page.transform.position.y + pageLength * i
-			                                    ,page.transform.position.z);
+			page.transform.localPosition = new Vector3(page.transform.localPosition.x 
+			                                    ,page.transform.localPosition.y + pageLength * i
+			                                    ,page.transform.localPosition.z);
 		}
 	}
 
