@@ -418,7 +418,7 @@ public class NChecker : MonoBehaviour
 				NLevel.Instance.normalAreaGroups.Add(this);
 			}
 		}
-		else if (jewelType == ChessmanType.CT_HEROSKILL)
+		else if (jewelType == ChessmanType.CT_HEROSKILL || jewelType == ChessmanType.CT_NONE)
 		{
             NLevel.Instance.normalAreaGroups.Remove(this);
             NLevel.Instance.propAreaGroups.Remove(this);
