@@ -17,7 +17,7 @@ public class NLanguageItem : MonoBehaviour
         text.text = NLanguageManager.TextByKeyAndValue(id);
         text.effectStyle = UILabel.Effect.Outline;
         text.effectDistance = new Vector2(2,2);
-        text.color = new Color(99, 6, 6, 255);
+        text.color = new Color32(99, 6, 6, 255);
         text.MarkAsChanged();
     }
 

@@ -149,6 +149,9 @@ public class SocialJobTests
 			foreach (string lang in new[] { "hk", "en" })
 			{
 				Game.Run("press UIRanking ButtonGameSet", "press UISet ButtonLanguage");
+				UILanguage view = (UILanguage)NContainerLobby.Instance.ViewByName("UILanguage");
+				// Each language's name is dark red (99, 6, 6).
+				Assert.Equal(99 / 255f, view.item_list[System.Array.IndexOf(NLanguageManager.Instance.languages, lang)].GetComponent<NLanguageItem>().text.color.r, 3);
 				NContainerLobby old = NContainerLobby.Instance;
 				Game.Run("press item(Clone)#" + (lang == "hk" ? 1 : 2) + "/flag ButtonLanguage");
 				Game.WaitFor(() => NContainerLobby.Instance != old && Player.Find("UIPlayerInfo") != null);
