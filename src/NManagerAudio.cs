@@ -126,6 +126,8 @@ public class NManagerAudio : NManagerBase
         }
         bgm_table.Clear();
         audioClipMap.Clear();
+        bgm_name = string.Empty;
+        active_bgm = null;
     }
 
     /// <summary>

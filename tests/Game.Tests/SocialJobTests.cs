@@ -138,6 +138,9 @@ public class SocialJobTests
 		Game.Run("press UISet ButtonSound", "press UISet ButtonBGM");
 		Assert.Contains("ver label \"" + NManagerGame.GameVersion() + "\"", Player.Run("screen"));
 		Yes("press UISet ButtonLogout", () => Player.Find("UIAuthLogin") != null);
+		// Back in the lobby from the login scene, the lobby's music plays again.
+		Game.GuestLogin();
+		Assert.Contains(Object.FindObjectsOfType(typeof(AudioSource)).Cast<AudioSource>(), s => s.name == "BGM_lobby" && s.isPlaying);
 	}
 
 	[Fact]
