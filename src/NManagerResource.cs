@@ -271,7 +271,7 @@ public class NManagerResource : NManagerBase
         string key = NUtils.MD5(url);
         if (!_textureDelegateMap.ContainsKey(key))
         {
-            DelegateTexture d = new DelegateTexture(resourceDelegate);
+            DelegateTexture d = resourceDelegate;
             _textureDelegateMap.Add(key, d);
             _helper.LoadResource(url);
         }
@@ -296,7 +296,7 @@ public class NManagerResource : NManagerBase
             // Add throws if the key is already cached. That happens when the same URL finishes
             // loading again after the first load was cached.
             _textureMap.Add(key, texture);
-            if (_textureDelegateMap.ContainsKey(key))
+            if (_textureDelegateMap.ContainsKey(key) && _textureDelegateMap[key] != null)
             {
                 _textureDelegateMap[key](texture);
             }
