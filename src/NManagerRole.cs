@@ -391,7 +391,7 @@ public class NManagerRole : NManagerBase
     public bool LevelIsOver(int levelId)
     {
         PveItem pveItem = PveItemById(levelId);
-        if (pveItem.StarCount > 0)
+        if (pveItem != null && pveItem.StarCount > 0)
         {
             return true;
         }
@@ -407,7 +407,7 @@ public class NManagerRole : NManagerBase
             return true;
         }
 
-        if (pveItem.StarCount > 0)
+        if (pveItem != null && pveItem.StarCount > 0)
         {
             return true;
         }
@@ -429,13 +429,13 @@ public class NManagerRole : NManagerBase
             return true;
         }
 
-        if (pveItem.StarCount > 0)
+        if (pveItem != null && pveItem.StarCount > 0)
         {
             return true;
         }
 
         PveItem preItem = PveItemById(pInfo.PreGameLevelId);
-        if (preItem.StarCount > 0)
+        if (preItem != null && preItem.StarCount > 0)
         {
             return true;
         }
@@ -445,7 +445,7 @@ public class NManagerRole : NManagerBase
     public bool LevelIsUnlockStar(int levelid)
     {
         PveItem pveItem = PveItemById(levelid);
-        if (pveItem.StarCount > 0)
+        if (pveItem != null && pveItem.StarCount > 0)
         {
             return true;
         }
@@ -717,6 +717,7 @@ public class NManagerRole : NManagerBase
         if (Instance.RankList.Count == 0) return resultList;
 
         int rankIndex = Instance.RankIndex;
+        if (rankIndex > Instance.RankList.Count) return resultList;
 
         MtRankingsDetail preDetail = Instance.RankList[rankIndex - 1];
         if (rankIndex == 1 || preDetail.WeekScore == Instance.UserInfo.WeekScore)
