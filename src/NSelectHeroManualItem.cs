@@ -136,7 +136,7 @@ public class NSelectHeroManualItem : MonoBehaviour
     /// </summary>
     void ButtonClickEvent()
     {
-        if (isVisible && !viewer.isEndDrag && !viewer.dragAnimation.isPlaying)
+        if (isVisible && !viewer.isEndDrag && (viewer.dragAnimation == null || !viewer.dragAnimation.isPlaying))
         {
             selectDelegate();
         }

@@ -205,7 +205,7 @@ public class NSelectMonsterItem : MonoBehaviour
     /// </summary>
     void ButtonClickEvent()
     {
-        if (isVisible && !viewer.isEndDrag && !viewer.dragAnimation.isPlaying)
+        if (isVisible && !viewer.isEndDrag && (viewer.dragAnimation == null || !viewer.dragAnimation.isPlaying))
         {
             selectDelegate();
         }
@@ -219,7 +219,7 @@ public class NSelectMonsterItem : MonoBehaviour
     /// </summary>
     void ButtonAdvanceEvent()
     {
-        if (isVisible && !HeroViewer.isEndDrag && !HeroViewer.dragAnimation.isPlaying)
+        if (isVisible && !HeroViewer.isEndDrag && (HeroViewer.dragAnimation == null || !HeroViewer.dragAnimation.isPlaying))
         {
             selectDelegate();
         }
