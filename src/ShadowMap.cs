@@ -49,7 +49,7 @@ public class ShadowMap : MonoBehaviour
 		Matrix4x4 M1 = light_cam.projectionMatrix * light_cam.worldToCameraMatrix;
 		
 		Vector4 wvlp = Camera.mainCamera.worldToCameraMatrix.MultiplyPoint3x4(light_cam.transform.position);
-		Vector4 wvld = Camera.mainCamera.worldToCameraMatrix.MultiplyVector(light_cam.transform.position);
+		Vector4 wvld = Camera.mainCamera.worldToCameraMatrix.MultiplyVector(light_cam.transform.forward);
 		OnRenderDepthMap();
 		foreach(KeyValuePair<Renderer, List<Material>> kv in di)
 		{

@@ -18,6 +18,7 @@ namespace UnityEngine
         public Vector3 localScale { get => ls; set => ls = value; }
         public Vector3 position { get => up is null ? lp : up.TransformPoint(lp); set => lp = up is null ? value : up.InverseTransformPoint(value); }
         public Quaternion rotation { get => up is null ? lr : up.rotation * lr; set => lr = up is null ? value : Quaternion.Inverse(up.rotation) * value; }
+        public Vector3 forward => rotation * Vector3.forward;
         public Vector3 lossyScale => up is null ? ls : Vector3.Scale(up.lossyScale, ls);
         public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
         public Vector3 localEulerAngles { get => lr.eulerAngles; set => lr = Quaternion.Euler(value); }
