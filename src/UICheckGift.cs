@@ -59,9 +59,12 @@ public class UICheckGift : NViewBase
 			}
 			
 			// Only the day at cur gets the highlighted background and check mark.
-			ListDayInfo[cur].bg.gameObject.SetActive(false);
-			ListDayInfo[cur].bg_check.gameObject.SetActive(true);
-			ListDayInfo[cur].check_sprite.SetActive(true);
+			if(cur!=-1)
+			{
+				ListDayInfo[cur].bg.gameObject.SetActive(false);
+				ListDayInfo[cur].bg_check.gameObject.SetActive(true);
+				ListDayInfo[cur].check_sprite.SetActive(true);
+			}
 		}
 	}
 	
