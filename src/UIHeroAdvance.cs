@@ -322,7 +322,7 @@ public class UIHeroAdvance : NViewBase {
 	public bool isMaterialEnough = true;
 	private void ButtonAdvanceClick()
 	{
-		if (cardResponce != null)
+		if (cardResponce != null && saveIndex != -1)
 		{
 			//先判断不让主卡满级，再判断材料是否够，再判断是否已经满阶
 			if (cardResponce.GetMtMaterialAdvance0(saveIndex).PlayerCardBefore.Level < cardResponce.GetMtMaterialAdvance0(saveIndex).PlayerCardBefore.MaxLevel)
