@@ -100,7 +100,7 @@ public class NSelectHeroManualView : MonoBehaviour
             int startIndex = pageNum * (pageIndex - 1);
             int endIndex = pageNum * pageIndex;
             endIndex = endIndex > listDatas.Count ? listDatas.Count : endIndex;
-            for (int i = 0; i < pageNum; i++)
+            for (int i = 0; i < pageNum && i < ItemCount; i++)
             {
                 monsterItemList[i].SetItemEnable(false);
             }
@@ -133,7 +133,7 @@ public class NSelectHeroManualView : MonoBehaviour
             }
             // Slots past the filled count are reset, so a short last page shows no items left from
             // the previous page.
-            for (int i = 0; i < pageNum; i++)
+            for (int i = 0; i < pageNum && i < ItemCount; i++)
             {
                 if (i >= num)
                 {

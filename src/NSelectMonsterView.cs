@@ -124,7 +124,7 @@ public class NSelectMonsterView : MonoBehaviour
             int startIndex = pageNum * (pageIndex - 1);
             int endIndex = pageNum * pageIndex;
             endIndex = endIndex > listCardDatas.Count ? listCardDatas.Count : endIndex;
-            for (int i = 0; i < pageNum; i++)
+            for (int i = 0; i < pageNum && i < ItemCount; i++)
             {
                 monsterItemList[i].SetItemEnable(false);
             }
@@ -164,7 +164,7 @@ public class NSelectMonsterView : MonoBehaviour
                 }
             }
             // Hides slots left over from a fuller previous page.
-            for (int i = 0; i < pageNum; i++)
+            for (int i = 0; i < pageNum && i < ItemCount; i++)
             {
                 if (i >= num)
                 {

@@ -84,7 +84,7 @@ public class UIHeroCardSelcetView : UnityEngine.MonoBehaviour {
 		curMax = curMax > listCardDatas.Count?listCardDatas.Count:curMax;
 
 		//将物品设定为初始状态
-		for (int i =0; i<pageNum; i++) {
+		for (int i =0; i<pageNum && i<ItemCount; i++) {
 						heroCardItemList [i].SetItemEnable (false);
 				}
 
@@ -113,7 +113,7 @@ public class UIHeroCardSelcetView : UnityEngine.MonoBehaviour {
 		}
 
 		// Slots past the last filled one on this page are fully reset, not just disabled.
-		for (int i =0; i<pageNum; i++) {
+		for (int i =0; i<pageNum && i<ItemCount; i++) {
 						if (i >= sholds) {
 								heroCardItemList [i].Reset ();
 						}
