@@ -121,12 +121,13 @@ public class UIHeroInfo : NViewBase {
 		
 		_labelPower.text = animal.Power.ToString();
 
-		// Only Fire, Wood and Water have text keys here; any other BossEffect makes the lookup
-		// below throw KeyNotFoundException.
+		// Only Fire, Wood and Water have text keys here; any other BossEffect leaves the boss
+		// effect text empty.
 		Dictionary<com.norbelio.ilovemt.proto.client.BossEffectType,int> _dictionaryBoss = new Dictionary<com.norbelio.ilovemt.proto.client.BossEffectType, int>()
 		{{com.norbelio.ilovemt.proto.client.BossEffectType.BET_Fire, 329},{com.norbelio.ilovemt.proto.client.BossEffectType.BET_Wood, 330},{com.norbelio.ilovemt.proto.client.BossEffectType.BET_Water, 331}};
 		
-		_labelPowerText.text = NLanguageManager.TextByKeyAndValue(_dictionaryBoss[animal.BossEffect]);
+		int bossTextKey;
+		_labelPowerText.text = _dictionaryBoss.TryGetValue(animal.BossEffect, out bossTextKey) ? NLanguageManager.TextByKeyAndValue(bossTextKey) : string.Empty;
 
 		_labelName.text = NManagerGame.PlayerAnimalName(animal.AnimalId.ToString());
 		_labelNoSkill.text = NManagerGame.PlayerAnimalSkillName(animal.Skill.SkillId.ToString());
