@@ -378,6 +378,10 @@ public class NContainerLobby : NViewContainerBase
 	private void NetPayHeartShop(int error, NRpcParams results)
 	{
 		Instance.CloseViewWait();
+		if (error != 0)
+		{
+			return;
+		}
 		MtBuyPowerResponse response = MtBuyPowerResponse.ParseFrom(results[0]);
 		// Every failure status shows a message and changes no local state; only the success branch
 		// touches the heart and diamond values.

@@ -132,6 +132,10 @@ public class UILevelInfoUp : MonoBehaviour
     void NetPayGameLevelCount(int error, NRpcParams results)
     {
         NContainerLobby.Instance.CloseViewWait();
+        if (error != 0)
+        {
+            return;
+        }
 
         MtBuyGameLevelPCResponse response = MtBuyGameLevelPCResponse.ParseFrom(results[0]);
 
