@@ -10,7 +10,7 @@ public class UIMymaterial : NViewBase
     public NListTreeView greatItem_list;
     
     /// <summary>
-    /// Row counters are never reset, so a refresh appends after the rows already placed.
+    /// Row counters are reset on each refresh, so rows are placed from the start again.
     /// </summary>
     private int index1 = 0;
     private int index2 = 0;
@@ -39,8 +39,8 @@ public class UIMymaterial : NViewBase
 	
 	private void  ReSetPanel()
 	{
-		// Reads the saved material response once; RefreshPanel reuses it rather than fetching it
-		// again.
+		// Reads the saved material response; RefreshPanel reads it again before rebuilding the
+		// lists.
 		_materialItem = NManagerResource.Instance.GetMaterialItem_Save();
 		
 		for(int i = 0; i < _materialItem.MaterialCount; i ++)
@@ -65,6 +65,10 @@ public class UIMymaterial : NViewBase
 	}
 	private void RefreshPanel()
 	{		
+		_materialItem = NManagerResource.Instance.GetMaterialItem_Save();
+		index1 = 0;
+		index2 = 0;
+		index3 = 0;
 		for(int i = 0; i < _materialItem.MaterialCount; i ++)
 		{
 			if (_materialItem.GetMaterial(i).Quality == 3)
