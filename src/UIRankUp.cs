@@ -64,7 +64,6 @@ public class UIRankUp : NViewBase
 		// A value that is not a List<long> gives null here. The list is the same instance held in
 		// view data, and Update later removes from it.
 		surpassList = NViewContainerBase.Instance.CurrentViewData("RankUpList") as List<long>;
-		aniPlayNum = surpassList.Count;
 
 		// Entries follow surpassList order. An id missing from rankList adds nothing, so
 		// rankPlayerList can be shorter than surpassList.
@@ -93,6 +92,7 @@ public class UIRankUp : NViewBase
 		
 		// The walk runs backwards from the last entry toward index 0.
 		index = rankPlayerList.Count-1;
+		aniPlayNum = rankPlayerList.Count;
 		
 		// This needs a non-empty surpassList, or it throws.
 		long playerId = surpassList[0];
