@@ -271,8 +271,7 @@ public class NManagerResource : NManagerBase
         string key = NUtils.MD5(url);
         if (!_textureDelegateMap.ContainsKey(key))
         {
-            DelegateTexture d = resourceDelegate;
-            _textureDelegateMap.Add(key, d);
+            _textureDelegateMap.Add(key, resourceDelegate);
             _helper.LoadResource(url);
         }
         else

@@ -39,8 +39,8 @@ public class UIMymaterial : NViewBase
 	
 	private void  ReSetPanel()
 	{
-		// Reads the saved material response; RefreshPanel reads it again before rebuilding the
-		// lists.
+		// Reads the saved material response; RefreshPanel runs this again after resetting the row
+		// counters.
 		_materialItem = NManagerResource.Instance.GetMaterialItem_Save();
 		
 		for(int i = 0; i < _materialItem.MaterialCount; i ++)
@@ -65,29 +65,10 @@ public class UIMymaterial : NViewBase
 	}
 	private void RefreshPanel()
 	{		
-		_materialItem = NManagerResource.Instance.GetMaterialItem_Save();
 		index1 = 0;
 		index2 = 0;
 		index3 = 0;
-		for(int i = 0; i < _materialItem.MaterialCount; i ++)
-		{
-			if (_materialItem.GetMaterial(i).Quality == 3)
-			{
-				nItem_list.AddItem(_materialItem.MaterialList[i], index1, null);
-				index1 ++;
-			}
-			else if (_materialItem.GetMaterial(i).Quality == 4)
-			{
-				gItem_list.AddItem(_materialItem.MaterialList[i], index2, null);
-				index2 ++;
-			}
-			else if (_materialItem.GetMaterial(i).Quality == 5)
-			{
-				greatItem_list.AddItem(_materialItem.MaterialList[i], index3, null);
-				index3 ++;
-			}
-
-		}
+		ReSetPanel();
 	}
 
 	private void ButtonClosePanel()
