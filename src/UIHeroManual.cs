@@ -23,10 +23,8 @@ public class UIHeroManual : NViewBase {
 	/// </summary>
 	private void UpdatePanel(){
 		if(response != null){
+			selectMonsterView.ClearMonsterData();
 			for (int i = 0; i < response.InfosCount; i++) {
-				// The list is cleared at the start of each info group, so only the last group's
-				// animals are left once the loop ends.
-				selectMonsterView.ClearMonsterData();
 				for (int j = 0; j < response.GetInfos(i).AnimalsCount; j++) {
 					if(response.GetInfos(i).GetAnimals(j)!=null){
 						com.norbelio.ilovemt.proto.client.Card card = response.GetInfos(i).GetAnimals(j);
