@@ -58,7 +58,10 @@ public class NRemovableItemManager : MonoBehaviour {
 		for(int i = 0; i < NGlobal.calculateHeightNum * NGlobal.calculateWidthNum; i++){
 			listEnergy[i].isCanMove = false;			
 			listEnergy[i].active = false;
+			listEnergy[i].targetPoint = null;
 		}				
+		NRemovableRewordItem.dict_batchofreward.Clear();
+		NRemovableRewordItem.dict_batchofrewarddone.Clear();
 	}
 	
 	public void MoveEnergy(){				
